@@ -1,0 +1,23 @@
+using System.Text.Json;
+using LorraLix.KeyManagement;
+using LorraLix.LocalModels;
+using LorraLix.Services;
+using LorraLix.Shared.Models;
+using LorraLix.ViewModels;
+
+namespace LorraLix;
+
+public partial class ProcessedPaymentHistoryPage : ContentPage,IQueryAttributable
+{
+    public ProcessedPaymentHistoryPage()
+    {
+        // InitializeComponent must run first; named elements such as lstPayments and rfvReloadData
+        // are null until it does.
+        InitializeComponent();
+    }
+
+    private void LstPayments_SelectionChanged(object sender, SelectionChangedEventArgs e)
+    {
+        
+    }
+}

@@ -1,0 +1,7 @@
+using Microsoft.Maui.Controls;
+
+namespace LorraLix;
+
+public partial class ProcessedPaymentHistoryPage : ContentPage, IQueryAttributable
+{
+}

@@ -1,0 +1,7 @@
+using LorraLix.ViewModels;
+
+namespace LorraLix;
+
+public partial class ProcessedPaymentHistoryPage : ContentPage, IQueryAttributable
+{
+}
