@@ -1,4 +1,3 @@
-using LorraLix.Models;
 using LorraLix.ViewModels;
 using Microsoft.Extensions.Configuration;
 using System.Collections.Generic;

@@ -1,7 +1,4 @@
 using System.Text.Json;
-using LorraLix.KeyManagement;
-using LorraLix.LocalModels;
-using LorraLix.Services;
 using LorraLix.Shared.Models;
 using LorraLix.ViewModels;
 

@@ -8,6 +8,7 @@ using LorraLix.Shared.DTOs;
 using LorraLix.Shared.DTOs.Responses;
 using LorraLix.Shared.DTOs.Requests;
 using LorraLix.Shared.Models;
+using LorraLix.Common;
 using System.Text.RegularExpressions;
 
 namespace LorraLix.Shared

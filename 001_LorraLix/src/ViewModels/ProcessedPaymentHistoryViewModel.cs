@@ -174,7 +174,7 @@ namespace LorraLix.ViewModels
                 // direction the user last chose.
                 _sorting.Order = SortOrder.Ascending;
 
-                if (_sorting.Order != SortOrder.None)
+                if (_sorting.Order != SortOrder.Natural)
                 {
                     // Re-sorts by the remembered column without changing it; setSortColumn is
                     // false so the column picked by ColumnSort survives a reload.

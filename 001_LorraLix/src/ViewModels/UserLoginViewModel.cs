@@ -206,14 +206,14 @@ public partial class UserLoginViewModel : ObservableObject
         {
             IsActive = true,
             LastUpdate = DateTime.Now,
-            SettingType = SettingType.UserCode,
+            SettingType = (int)SettingType.UserCode,
             Value = Username
         };
         SettingItem permissions_setting = new SettingItem
         {
             IsActive = true,
             LastUpdate = DateTime.Now,
-            SettingType = SettingType.UserSecurityOptionCodes,
+            SettingType = (int)SettingType.UserSecurityOptionCodes,
             Value = sybeRiaUser.SecurityCodes
         };
 

@@ -1,0 +1,9 @@
+namespace LorraLix;
+
+public partial class AppShell : Shell
+{
+    public AppShell()
+    {
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,6 @@
+namespace LorraLix.Shared.DTOs.Requests;
+
+public enum TerminalType
+{
+    AndriodTelsaLio
+}
