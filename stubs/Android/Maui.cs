@@ -20,8 +20,13 @@ namespace Microsoft.Maui
 
 namespace Microsoft.Maui.ApplicationModel
 {
-    public static class Platform
+    // Platform exists in plain net10.0 Essentials without Android's members, so its Android
+    // member is added as a static extension.
+    public static class PlatformAndroidStandIn
     {
-        public static Android.App.Activity? CurrentActivity => throw StandIn.NoJavaVm();
+        extension(Platform)
+        {
+            public static Android.App.Activity? CurrentActivity => throw StandIn.NoJavaVm();
+        }
     }
 }

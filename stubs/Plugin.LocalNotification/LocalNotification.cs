@@ -84,6 +84,16 @@ namespace Plugin.LocalNotification.AndroidOption
 {
     public class AndroidIcon
     {
+        public AndroidIcon()
+        {
+        }
+
+        // Called by the Android ForegroundService (issue 7).
+        public AndroidIcon(string resourceName)
+        {
+            ResourceName = resourceName;
+        }
+
         public string ResourceName { get; set; } = string.Empty;
     }
 

@@ -14,7 +14,7 @@ using System.Timers;
 
 namespace LorraLix.Platforms.Android;
 
-[Service]
+[Service(ForegroundServiceType = global::Android.Content.PM.ForegroundService.TypeDataSync)]
 public class ForegroundService : Service
 {
     private const string NOTIFICATION_CHANNEL_ID = "LorraLixForegroundServiceChannel";

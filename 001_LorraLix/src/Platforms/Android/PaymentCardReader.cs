@@ -117,7 +117,7 @@ namespace LorraLix.Platforms.Android
 
         public void Connect(ConnectionType connectionType)
         {
-            if (connectionType == ConnectionType.Usb)
+            if (connectionType == ConnectionType.USB)
             {
                 _scanner.SetConnectionType(MTConnectionType.Usb);
                 string deviceName = GetUSBDeviceName();
