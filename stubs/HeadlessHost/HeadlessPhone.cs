@@ -150,6 +150,19 @@ public sealed class HeadlessPhone
         return false;
     }
 
+    /// <summary>
+    /// Taps a view as a finger does: its tap gesture recognizers fire, as a phone's gesture handler
+    /// makes them (through MAUI's internal SendTapped); then waits until the app has settled.
+    /// </summary>
+    public Task TapAsync(View view) => RunAsync(() =>
+    {
+        MethodInfo sendTapped = typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic)!;
+        foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList())
+        {
+            sendTapped.Invoke(tap, new object?[] { view, null });
+        }
+    });
+
     static void SetHook(Type type, string name, params object[] arguments)
     {
         MethodInfo method = type.GetMethod(name, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public,

@@ -1,7 +1,0 @@
-using Microsoft.Maui.Controls;
-
-namespace LorraLix;
-
-public partial class ProcessedPaymentHistoryPage : ContentPage, IQueryAttributable
-{
-}

@@ -1,7 +1,0 @@
-using LorraLix.ViewModels;
-
-namespace LorraLix;
-
-public partial class ProcessedPaymentHistoryPage : ContentPage, IQueryAttributable
-{
-}
