@@ -189,7 +189,7 @@ namespace LorraLix.ViewModels
             MainThread.BeginInvokeOnMainThread(async () =>
             {
                 _isMovingOutOfScreen = true;
-                await Shell.Current.GoToAsync("/home/action/payments/amount-confirmation", new Dictionary<string, object>()
+                await Shell.Current.GoToAsync("/home/action/payments/add", new Dictionary<string, object>()
                 {
                    ["paymentRecord"] = this.PaymentRecord
                 });
