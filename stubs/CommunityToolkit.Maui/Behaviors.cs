@@ -122,7 +122,13 @@ namespace CommunityToolkit.Maui.Behaviors
 
     public class StatusBarBehavior : Behavior<Page>
     {
-        public Color StatusBarColor { get; set; } = Colors.Transparent;
-        public CommunityToolkit.Maui.Core.StatusBarStyle StatusBarStyle { get; set; }
+        // Bindable, as the toolkit's are: pages set them through AppThemeBinding.
+        public static readonly BindableProperty StatusBarColorProperty =
+            BindableProperty.Create(nameof(StatusBarColor), typeof(Color), typeof(StatusBarBehavior), Colors.Transparent);
+        public static readonly BindableProperty StatusBarStyleProperty =
+            BindableProperty.Create(nameof(StatusBarStyle), typeof(CommunityToolkit.Maui.Core.StatusBarStyle), typeof(StatusBarBehavior), CommunityToolkit.Maui.Core.StatusBarStyle.Default);
+
+        public Color StatusBarColor { get => (Color)GetValue(StatusBarColorProperty); set => SetValue(StatusBarColorProperty, value); }
+        public CommunityToolkit.Maui.Core.StatusBarStyle StatusBarStyle { get => (CommunityToolkit.Maui.Core.StatusBarStyle)GetValue(StatusBarStyleProperty); set => SetValue(StatusBarStyleProperty, value); }
     }
 }
