@@ -92,6 +92,9 @@ public sealed class HeadlessPhone
             window.Handler = new HostElementHandler(context, window);
             ((IWindow)window).Created();
             ((IWindow)window).Activated();
+            // A phone's renderer draws the window's page: the page is enabled and the window's alert
+            // manager subscribes (Window.OnPageHandlerChanged); until then Page.DisplayAlert only queues.
+            DrawPage(window);
             // A phone's Shell renderer creates the first page; here the host does.
             if (window.Page is Shell shell)
             {
@@ -162,6 +165,14 @@ public sealed class HeadlessPhone
             sendTapped.Invoke(tap, new object?[] { view, null });
         }
     });
+
+    static void DrawPage(Window window)
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+        typeof(VisualElement).GetProperty("IsPlatformEnabled", Any)!.SetValue(window.Page, true);
+        object alertManager = typeof(Window).GetProperty("AlertManager", Any)!.GetValue(window)!;
+        alertManager.GetType().GetMethod("Subscribe", Any, Type.EmptyTypes)!.Invoke(alertManager, null);
+    }
 
     static void SetHook(Type type, string name, params object[] arguments)
     {
