@@ -11,7 +11,7 @@ public partial class EditPaymentPage : ContentPage, IQueryAttributable
     public EditPaymentPage(EditPaymentViewModel editPaymentViewModel)
     {
         InitializeComponent();
-        _editPaymentViewModel = editPaymentViewModel;
+        BindingContext = _editPaymentViewModel = editPaymentViewModel;
     }
 
     public void ApplyQueryAttributes(IDictionary<string, object> query)

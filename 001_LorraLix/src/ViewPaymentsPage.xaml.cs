@@ -47,9 +47,9 @@ namespace LorraLix
             await _viewPaymentsViewModel.ReloadCommand.ExecuteAsync(this);
         }
 
-        private void OnCollectionViewSelectionChanged(object sender, SelectionChangedEventArgs e)
+        private async void OnCollectionViewSelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-
+            await _viewPaymentsViewModel.SelectionChangedCommand.ExecuteAsync(new object?[] { sender, e.CurrentSelection.FirstOrDefault() });
         }
 
         private void CmdEdit_Clicked(object sender, EventArgs e)

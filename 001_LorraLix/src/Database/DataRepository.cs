@@ -149,7 +149,7 @@ public class DataRepository : IPaymentRepository, ISettingRepository
                         _fileLogger.Write(sbOut);
                         
                         int tmp = tmpClean;                        
-                        var deleteRecord = await database.DeleteAsync<PaymentRecord>(records[i]);
+                        var deleteRecord = await database.DeleteAsync(records[i]);
                         tmpClean = (tmp + deleteRecord);
                     }
                 }
