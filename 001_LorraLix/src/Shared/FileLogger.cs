@@ -236,6 +236,8 @@ namespace LorraLix.Shared
                                 lockObject = new object();
                             }
                             Monitor.Enter(lockObject);
+                            // DeleteAll removes the folder; the next entries start it again.
+                            Directory.CreateDirectory(_logDirectoryPath);
                             using (FileStream stream = File.Open(filepath, FileMode.Append))
                             {
                                 using (var writer = new StreamWriter(stream))
