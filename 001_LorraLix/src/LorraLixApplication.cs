@@ -125,8 +125,9 @@ namespace LorraLix
         {
             if (paymentRepo != null)
             {
-                // Fourteen days are kept unless the repository supplies another value.
-                int daysToKeepPaymentsInDatabase = 14;
+                // The loaded settings give the days to keep; without them fourteen days are kept
+                // unless the repository supplies another value.
+                int daysToKeepPaymentsInDatabase = Settings?.KeepPaymentHistoryForXDays?.IntValue ?? 14;
                 try
                 {
                     //We've already loaded in the settings and the Settings.KeepPaymentHistoryForXDays should
