@@ -71,6 +71,20 @@ public class PaymentTests
     }
 
     [Fact]
+    public async Task PaymentInterruptedWhenTheApiCannotBeReachedStaysPending()
+    {
+        var server = await PaymentsApiServer.StartAsync();
+        var app = await StartAtActionAsync(server);
+        await server.DisposeAsync();
+
+        await TakePaymentAsync(app, "INV-400", 30m);
+
+        Assert.Contains(Constants.PENDING_PAYMENT_TITLE, app.Screen);
+        var record = Assert.Single(app.Service<IPaymentRepository>().GetAllPendingPaymentRecords());
+        Assert.Equal(("-1", false), (record.ResponseCode, string.IsNullOrEmpty(record.Data)));
+    }
+
+    [Fact]
     public async Task QuickChipShowsTheResultOnTheCardRead()
     {
         await using var server = await PaymentsApiServer.StartAsync();

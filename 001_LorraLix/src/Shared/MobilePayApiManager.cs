@@ -98,6 +98,7 @@ namespace LorraLix.Shared
             {
                 IsSuccess = false,
                 IsSuccessful = false,
+                ResponseCode = Constants.ERROR_CONNECTION_FAILURE_CODE,
                 StatusCode = HttpStatusCode.InternalServerError
             };
         }
