@@ -162,6 +162,27 @@ public class SettingsTests
     }
 
     [Fact]
+    public async Task FileLoggingSwitchedOffAndOnAgainWritesAgain()
+    {
+        var app = await RunningApp.StartAsync();
+        string log = Path.Combine(app.Folder, "logs", DateTime.Now.ToString("dd-MMM-yyyy") + ".log");
+        foreach (bool enabled in new[] { true, false, true })
+        {
+            var vm = await OpenLoggedInAsync(app);
+            vm.Settings.BaseUrl.Value = "http://127.0.0.1:5090";
+            vm.Settings.ProfileId.Value = "PROFILE-7";
+            vm.SelectedDeviceName = Constants.TELSALIO_IDYNAMO_6;
+            vm.Settings.EnableFileLogging.BoolValue = enabled;
+            await app.RunAsync(() => vm.SaveCommand.ExecuteAsync(null));
+            Assert.IsType<MainPage>(app.Page);
+        }
+
+        int written = File.ReadAllText(log).Length;
+        await OpenSettingsAsync(app);
+        Assert.True(await app.Phone.WaitUntilAsync(() => File.ReadAllText(log)[written..].Contains("SettingsViewModel: LoadSettings()")));
+    }
+
+    [Fact]
     public async Task StartKeepsProcessedPaymentsForTheStoredNumberOfDays()
     {
         var app = await RunningApp.StartAsync();

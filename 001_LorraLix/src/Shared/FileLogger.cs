@@ -82,6 +82,7 @@ namespace LorraLix.Shared
                 {
                     try
                     {
+                        _isTerminating = false;
                         _workerThread = new Thread(WriteToFile);
                         _workerThread.Start();
                     }
