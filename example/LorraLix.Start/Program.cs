@@ -1,10 +1,11 @@
-// Starts LorraLix as a phone would, on the headless phone host, and prints what the home page
-// shows. The app keeps its database and files in the folder given as the first argument.
+// Starts LorraLix as a phone would, on the headless phone host: Android creates MainApplication
+// (which builds the app through MauiProgram.CreateMauiApp()) and starts MainActivity; then it prints
+// what the home page shows. The app keeps its database and files in the folder given as the first
+// argument.
 using LorraLix;
 using LorraLix.HeadlessHost;
 
 string dataFolder = args.Length > 0 ? args[0] : Path.Combine(Environment.CurrentDirectory, ".lorralix-data");
 HeadlessPhone phone = HeadlessPhone.Install(dataFolder);
-var app = MauiProgram.CreateMauiApp();
-await phone.OpenAsync(app);
+await phone.LaunchAsync(typeof(MainApplication).Assembly);
 Console.WriteLine(HeadlessPhone.Describe(phone.CurrentPage));

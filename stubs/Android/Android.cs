@@ -1,9 +1,13 @@
-// Compile stand-in with no Java VM behind it: the android.* members that the generated binding in
-// 002_Com and the app's Platforms/Android and Shared/ServiceHelper.cs call. Nothing here runs:
-// members throw NotSupportedException; enum and constant values are Android's own.
+// Android stand-in with no Java VM behind it: the android.* members that the generated binding in
+// 002_Com and the app's Platforms/Android and Shared/ServiceHelper.cs call. The members the app's own
+// code reaches run as Android runs them, on the phone's state in AndroidSystem (services started and
+// stopped, broadcasts to the receivers the app declares, handlers delivering on the thread that made
+// them, the Bluetooth adapter and USB devices the phone has); enum and constant values are Android's
+// own. Members that only 002_Com or paths no job takes reach throw NotSupportedException.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using AndroidStandIn;
 using Java.Interop;
 
 namespace Android.Content
@@ -13,16 +17,25 @@ namespace Android.Content
         public const string NotificationService = "notification";
         public const string UsbService = "usb";
 
-        public virtual Context? ApplicationContext => throw StandIn.NoJavaVm();
-        public virtual Java.Lang.Object? GetSystemService(string name) => throw StandIn.NoJavaVm();
-        public virtual void StartActivity(Intent? intent) => throw StandIn.NoJavaVm();
-        public virtual ComponentName? StartForegroundService(Intent? service) => throw StandIn.NoJavaVm();
-        public virtual ComponentName? StartService(Intent? service) => throw StandIn.NoJavaVm();
-        public virtual bool StopService(Intent? name) => throw StandIn.NoJavaVm();
+        public virtual Context? ApplicationContext => Android.App.Application.Context;
+        public virtual Java.Lang.Object? GetSystemService(string name) => AndroidSystem.GetSystemService(name);
+        public virtual void StartActivity(Intent? intent) => AndroidSystem.StartActivity(intent!);
+        public virtual ComponentName? StartForegroundService(Intent? service) => AndroidSystem.StartService(service!);
+        public virtual ComponentName? StartService(Intent? service) => AndroidSystem.StartService(service!);
+        public virtual bool StopService(Intent? name) => AndroidSystem.StopService(name!);
+        public virtual void SendBroadcast(Intent? intent) => AndroidSystem.SendBroadcast(this, intent!);
     }
 
     public sealed class ComponentName : Java.Lang.Object
     {
+        public ComponentName(string pkg, string cls)
+        {
+            PackageName = pkg;
+            ClassName = cls;
+        }
+
+        public string PackageName { get; }
+        public string ClassName { get; }
     }
 
     [Flags]
@@ -33,12 +46,41 @@ namespace Android.Content
 
     public class Intent : Java.Lang.Object
     {
-        public Intent(Context? packageContext, Type type) { }
+        readonly Dictionary<string, object?> _extras = new();
 
-        public virtual string? Action => throw StandIn.NoJavaVm();
-        public virtual int GetIntExtra(string? name, int defaultValue) => throw StandIn.NoJavaVm();
-        public virtual Intent? PutExtra(string? name, string? value) => throw StandIn.NoJavaVm();
-        public virtual Intent? SetFlags(ActivityFlags flags) => throw StandIn.NoJavaVm();
+        public Intent(string? action)
+        {
+            Action = action;
+        }
+
+        public Intent(Context? packageContext, Type type)
+        {
+            ComponentType = type;
+        }
+
+        /// <summary>The class an explicit intent names (its component).</summary>
+        internal Type? ComponentType { get; }
+
+        public virtual string? Action { get; }
+        public virtual ActivityFlags Flags { get; private set; }
+
+        public virtual int GetIntExtra(string? name, int defaultValue) =>
+            name != null && _extras.TryGetValue(name, out object? value) && value is int number ? number : defaultValue;
+
+        public virtual Intent? PutExtra(string? name, string? value) => Put(name, value);
+        public virtual Intent? PutExtra(string? name, int value) => Put(name, value);
+
+        public virtual Intent? SetFlags(ActivityFlags flags)
+        {
+            Flags = flags;
+            return this;
+        }
+
+        Intent Put(string? name, object? value)
+        {
+            _extras[name!] = value;
+            return this;
+        }
     }
 
     public abstract class BroadcastReceiver : Java.Lang.Object
@@ -86,13 +128,28 @@ namespace Android.App
 
     public class Activity : Context
     {
+        protected virtual void OnCreate(Bundle? savedInstanceState) { }
+        protected virtual void OnDestroy() { }
+
+        public virtual void Finish() => AndroidSystem.FinishActivity(this);
+
+        internal void PerformCreate(Bundle? savedInstanceState) => OnCreate(savedInstanceState);
+        internal void PerformDestroy() => OnDestroy();
     }
 
     public class Application : Context
     {
-        public Application(IntPtr javaReference, JniHandleOwnership transfer) : base() { }
+        static Context? s_context;
 
-        public static Context Context => throw StandIn.NoJavaVm();
+        // Android creates the process's Application first; it is the application context from then on.
+        public Application(IntPtr javaReference, JniHandleOwnership transfer) : base()
+        {
+            s_context = this;
+        }
+
+        public static Context Context => s_context ?? throw new InvalidOperationException("No Application has been created yet.");
+
+        public virtual void OnCreate() { }
     }
 
     public enum StartCommandResult
@@ -113,17 +170,48 @@ namespace Android.App
 
     public abstract class Service : Context
     {
+        int? _foregroundId;
+
         public virtual void OnCreate() { }
-        public virtual StartCommandResult OnStartCommand(Intent? intent, StartCommandFlags flags, int startId) => throw StandIn.NoJavaVm();
+        public virtual StartCommandResult OnStartCommand(Intent? intent, StartCommandFlags flags, int startId) => StartCommandResult.Sticky;
         public virtual void OnDestroy() { }
         public abstract IBinder? OnBind(Intent? intent);
-        public void StartForeground(int id, Notification? notification) => throw StandIn.NoJavaVm();
-        public void StopForeground(bool removeNotification) => throw StandIn.NoJavaVm();
-        public void StopForeground(StopForegroundFlags flags) => throw StandIn.NoJavaVm();
+
+        /// <summary>The service runs in the foreground: its notification stands in the status bar.</summary>
+        public void StartForeground(int id, Notification? notification)
+        {
+            StopForeground(true);
+            _foregroundId = id;
+            AndroidSystem.Notifications[id] = notification!;
+        }
+
+        public void StopForeground(bool removeNotification)
+        {
+            if (removeNotification && _foregroundId is int id)
+            {
+                AndroidSystem.Notifications.Remove(id);
+            }
+
+            _foregroundId = null;
+        }
+
+        public void StopForeground(StopForegroundFlags flags) => StopForeground(flags.HasFlag(StopForegroundFlags.Remove));
     }
 
     public class Notification : Java.Lang.Object
     {
+        internal Notification(string? title, string? text, int smallIcon, bool ongoing)
+        {
+            Title = title;
+            Text = text;
+            SmallIcon = smallIcon;
+            Ongoing = ongoing;
+        }
+
+        public string? Title { get; }
+        public string? Text { get; }
+        public int SmallIcon { get; }
+        public bool Ongoing { get; }
     }
 
     public enum NotificationImportance
@@ -140,7 +228,9 @@ namespace Android.App
 
     public class NotificationManager : Java.Lang.Object
     {
-        public virtual void CreateNotificationChannel(NotificationChannel channel) => throw StandIn.NoJavaVm();
+        public List<NotificationChannel> Channels { get; } = new();
+
+        public virtual void CreateNotificationChannel(NotificationChannel channel) => Channels.Add(channel);
     }
 
     [AttributeUsage(AttributeTargets.Class)]
@@ -166,7 +256,12 @@ namespace Android.App
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public sealed class IntentFilterAttribute : Attribute
     {
-        public IntentFilterAttribute(string[] actions) { }
+        public IntentFilterAttribute(string[] actions)
+        {
+            Actions = actions;
+        }
+
+        public string[] Actions { get; }
     }
 }
 
@@ -176,13 +271,14 @@ namespace Android.OS
     {
         O = 26,
         SV2 = 32,
+        UpsideDownCake = 34,
     }
 
     public class Build : Java.Lang.Object
     {
         public class VERSION : Java.Lang.Object
         {
-            public static BuildVersionCodes SdkInt => throw StandIn.NoJavaVm();
+            public static BuildVersionCodes SdkInt => AndroidSystem.SdkInt;
         }
     }
 
@@ -190,15 +286,38 @@ namespace Android.OS
     {
     }
 
-    public sealed class Message : Java.Lang.Object
+    public sealed class Bundle : Java.Lang.Object
     {
-        public int What => throw StandIn.NoJavaVm();
-        public Java.Lang.Object? Obj => throw StandIn.NoJavaVm();
     }
 
+    public sealed class Message : Java.Lang.Object
+    {
+        public int What { get; set; }
+        public Java.Lang.Object? Obj { get; set; }
+        public Handler? Target { get; set; }
+
+        public void SendToTarget() => Target!.SendMessage(this);
+    }
+
+    /// <summary>
+    /// Delivers its messages one by one, in the order sent, on the thread that created it (the
+    /// app's main thread for the app's handlers), as that thread's looper does on Android.
+    /// </summary>
     public class Handler : Java.Lang.Object
     {
-        public Handler(ICallback? callback) { }
+        readonly ICallback? _callback;
+        readonly Microsoft.Maui.Dispatching.IDispatcher _looper;
+
+        public Handler(ICallback? callback)
+        {
+            _callback = callback;
+            _looper = Microsoft.Maui.Dispatching.Dispatcher.GetForCurrentThread()
+                ?? throw new InvalidOperationException("Can't create handler inside thread that has not called Looper.prepare()");
+        }
+
+        public Message ObtainMessage(int what, Java.Lang.Object? obj) => new() { What = what, Obj = obj, Target = this };
+
+        public bool SendMessage(Message msg) => _looper.Dispatch(() => _callback?.HandleMessage(msg));
 
         public interface ICallback : IJavaObject, IJavaPeerable
         {
@@ -222,14 +341,47 @@ namespace Android.Bluetooth
         public const string ActionStateChanged = "android.bluetooth.adapter.action.STATE_CHANGED";
         public const string ExtraState = "android.bluetooth.adapter.extra.STATE";
 
-        public static BluetoothAdapter? DefaultAdapter => throw StandIn.NoJavaVm();
-        public ICollection<BluetoothDevice>? BondedDevices => throw StandIn.NoJavaVm();
+        readonly List<BluetoothDevice> _bondedDevices = new();
+
+        public static BluetoothAdapter? DefaultAdapter => AndroidSystem.BluetoothAdapter;
+
+        /// <summary>The paired devices; the phone pairs one by adding it.</summary>
+        public ICollection<BluetoothDevice>? BondedDevices => _bondedDevices;
+
+        public State State { get; private set; } = State.On;
+        public bool IsEnabled => State == State.On;
+
+        public bool Enable() => Switch(State.TurningOn, State.On);
+        public bool Disable() => Switch(State.TurningOff, State.Off);
+
+        // Each state the adapter passes through is broadcast, as Android does.
+        bool Switch(State passing, State to)
+        {
+            if (State == to)
+            {
+                return false;
+            }
+
+            foreach (State state in new[] { passing, to })
+            {
+                State = state;
+                Android.App.Application.Context.SendBroadcast(new Android.Content.Intent(ActionStateChanged).PutExtra(ExtraState, (int)state));
+            }
+
+            return true;
+        }
     }
 
     public sealed class BluetoothDevice : Java.Lang.Object
     {
-        public string? Address => throw StandIn.NoJavaVm();
-        public string? Name => throw StandIn.NoJavaVm();
+        public BluetoothDevice(string name, string address)
+        {
+            Name = name;
+            Address = address;
+        }
+
+        public string? Address { get; }
+        public string? Name { get; }
     }
 
     public class BluetoothGattService : Java.Lang.Object
@@ -241,13 +393,20 @@ namespace Android.Hardware.Usb
 {
     public class UsbManager : Java.Lang.Object
     {
-        public virtual IDictionary<string, UsbDevice>? DeviceList => throw StandIn.NoJavaVm();
+        /// <summary>The attached devices by name; the phone attaches one by adding it.</summary>
+        public virtual IDictionary<string, UsbDevice>? DeviceList { get; } = new Dictionary<string, UsbDevice>();
     }
 
     public class UsbDevice : Java.Lang.Object
     {
-        public virtual string DeviceName => throw StandIn.NoJavaVm();
-        public virtual int VendorId => throw StandIn.NoJavaVm();
+        public UsbDevice(string deviceName, int vendorId)
+        {
+            DeviceName = deviceName;
+            VendorId = vendorId;
+        }
+
+        public virtual string DeviceName { get; }
+        public virtual int VendorId { get; }
     }
 }
 

@@ -1,4 +1,4 @@
-// Compile stand-in with no Java VM behind it: the Java.Interop members that the generated
+// Android stand-in with no Java VM behind it: the Java.Interop members that the generated
 // binding in 002_Com calls. Nothing here reaches Java; every call throws NotSupportedException.
 using System;
 

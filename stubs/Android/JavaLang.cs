@@ -1,5 +1,7 @@
-// Compile stand-in with no Java VM behind it: the java.* / javax.* peer types that the generated
-// binding in 002_Com and the app's Platforms/Android derive from or pass around.
+// Android stand-in with no Java VM behind it: the java.* / javax.* peer types that the generated
+// binding in 002_Com and the app's Platforms/Android derive from or pass around. What the app's own
+// code does with them runs (a value handed over as a Java object, an enum's ordinal); the JNI members
+// that only 002_Com calls throw NotSupportedException.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -8,8 +10,13 @@ namespace Java.Lang
 {
     public class Object : IJavaObject, IJavaPeerable
     {
+        // A string or array handed over as a Java object (a java.lang.String or Java array on a
+        // phone) keeps its value, and the explicit casts give it back.
+        readonly object? _value;
+
         public Object() { }
         public Object(IntPtr handle, JniHandleOwnership transfer) { }
+        Object(object value) => _value = value;
 
         // No Java peer ever exists here, so the handle stays zero.
         public IntPtr Handle => IntPtr.Zero;
@@ -30,15 +37,29 @@ namespace Java.Lang
         public static T? GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => throw StandIn.NoJavaVm();
         public static T? GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => throw StandIn.NoJavaVm();
 
-        public static explicit operator string?(Object? value) => throw StandIn.NoJavaVm();
-        public static explicit operator byte[]?(Object? value) => throw StandIn.NoJavaVm();
+        public static implicit operator Object(string value) => new((object)value);
+        public static implicit operator Object(byte[] value) => new((object)value);
+        public static explicit operator string?(Object? value) => (string?)value?._value;
+        public static explicit operator byte[]?(Object? value) => (byte[]?)value?._value;
     }
 
     public abstract class Enum : Object
     {
+        readonly string? _name;
+        readonly int _ordinal;
+
         protected Enum(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public int Ordinal() => throw StandIn.NoJavaVm();
+        // java.lang.Enum's own constructor: the constant's name and its position in the declaration.
+        protected Enum(string name, int ordinal)
+        {
+            _name = name;
+            _ordinal = ordinal;
+        }
+
+        public int Ordinal() => _ordinal;
+
+        public override string? ToString() => _name;
     }
 
     public interface IRunnable : IJavaObject, IJavaPeerable

@@ -1,7 +1,7 @@
-// Compile stand-in with no Java VM behind it: the one exception every stand-in member throws
-// when something tries to reach Java or Android at run time.
+// Android stand-in with no Java VM behind it: the one exception its members throw where only
+// 002_Com's JNI calls, or a path no job takes, would reach Java or Android.
 internal static class StandIn
 {
     internal static System.NotSupportedException NoJavaVm() =>
-        new System.NotSupportedException("Compile stand-in: there is no Java VM behind it.");
+        new System.NotSupportedException("Android stand-in: there is no Java VM behind it.");
 }

@@ -1,8 +1,13 @@
 // Headless phone host stand-in: gives MAUI on plain net10.0 what a phone gives it (Essentials,
-// main thread, dispatcher, dialogs, permissions, the app's private folder), then opens the app's
+// main thread, dispatcher, dialogs, permissions, the app's private folder, and the Android system
+// of stubs/Android with a card reader attached), then starts the app as Android does and opens its
 // window. MAUI has no hook for Permissions on net10.0, so the host answers them by patching
 // Permissions.BasePlatformPermission with Lib.Harmony.
 using System.Reflection;
+using Android.Bluetooth;
+using Android.Hardware.Usb;
+using Android.Runtime;
+using AndroidStandIn;
 using HarmonyLib;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
@@ -43,14 +48,27 @@ public sealed class HeadlessPhone
 
     public Window? Window { get; private set; }
 
+    /// <summary>The app was closed (Application.Quit): its window is gone and its activity finished.</summary>
+    public bool Closed { get; private set; }
+
+    /// <summary>The phone's Bluetooth: Disable() and Enable() broadcast each state to the app.</summary>
+    public BluetoothAdapter Bluetooth => AndroidSystem.BluetoothAdapter;
+
+    /// <summary>The phone's USB devices.</summary>
+    public UsbManager Usb => AndroidSystem.UsbManager;
+
     /// <summary>
     /// Installs a phone whose app keeps its files (database, logs, preferences) in
-    /// appDataDirectory. A later install replaces the earlier phone.
+    /// appDataDirectory. A later install replaces the earlier phone. Attached: a USB card reader
+    /// (vendor id 0x0801) and a bonded Bluetooth "tDynamo" reader.
     /// </summary>
     public static HeadlessPhone Install(string appDataDirectory)
     {
         lock (InstallLock)
         {
+            AndroidSystem.Reset();
+            AndroidSystem.UsbManager.DeviceList!["/dev/bus/usb/001/002"] = new UsbDevice("/dev/bus/usb/001/002", 0x0801);
+            AndroidSystem.BluetoothAdapter.BondedDevices!.Add(new BluetoothDevice("tDynamo 5 Reader", "00:1C:97:00:00:05"));
             var phone = new HeadlessPhone(appDataDirectory);
             // The app's private folder: Environment.SpecialFolder.LocalApplicationData points here.
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", phone.FileSystem.AppDataDirectory);
@@ -79,17 +97,36 @@ public sealed class HeadlessPhone
     }
 
     /// <summary>
-    /// Starts the app as the phone does: creates its Application and window on the main thread,
-    /// with the dialogs answered by this host, and waits until the first page has appeared.
+    /// Starts the app as Android does, from what its manifest declares: on the main thread it
+    /// creates the [Application] class of the app's assembly and calls OnCreate (a MauiApplication
+    /// builds the MAUI app there), then starts the launcher [Activity]; then it opens the window.
     /// </summary>
-    public async Task<Window> OpenAsync(MauiApp app)
+    public async Task<Window> LaunchAsync(Assembly app)
+    {
+        await Main.InvokeAsync(() =>
+        {
+            Type applicationType = app.GetTypes().Single(t => t.IsDefined(typeof(Android.App.ApplicationAttribute)));
+            Type launcherType = app.GetTypes().Single(t => t.GetCustomAttribute<Android.App.ActivityAttribute>()?.MainLauncher == true);
+            var application = (Android.App.Application)Activator.CreateInstance(applicationType, IntPtr.Zero, JniHandleOwnership.DoNotTransfer)!;
+            application.OnCreate();
+            application.StartActivity(new Android.Content.Intent(application, launcherType));
+        });
+        return await OpenAsync(IPlatformApplication.Current!.Services);
+    }
+
+    /// <summary>
+    /// Opens the app's window as its activity does, on the main thread, with the dialogs answered
+    /// by this host, and waits until the first page has appeared.
+    /// </summary>
+    async Task<Window> OpenAsync(IServiceProvider services)
     {
         Window = await Main.InvokeAsync(() =>
         {
-            var context = new MauiContext(new HostServices(app.Services, Dialogs));
-            var application = (IApplication)app.Services.GetRequiredService<IApplication>();
+            var context = new MauiContext(new HostServices(services, Dialogs));
+            var application = services.GetRequiredService<IApplication>();
+            ((Element)application).Handler = new HostElementHandler(context, application, Close);
             var window = (Window)application.CreateWindow(new ActivationState(context));
-            window.Handler = new HostElementHandler(context, window);
+            window.Handler = new HostElementHandler(context, window, _ => { });
             ((IWindow)window).Created();
             ((IWindow)window).Activated();
             // A phone's renderer draws the window's page: the page is enabled and the window's alert
@@ -165,6 +202,18 @@ public sealed class HeadlessPhone
             sendTapped.Invoke(tap, new object?[] { view, null });
         }
     });
+
+    /// <summary>The app asked to quit: the phone closes its window and finishes its activity.</summary>
+    void Close(string command)
+    {
+        if (command == "Terminate" && Window != null)
+        {
+            ((IWindow)Window).Destroying();
+            Window = null;
+            Platform.CurrentActivity?.Finish();
+            Closed = true;
+        }
+    }
 
     static void DrawPage(Window window)
     {
@@ -286,10 +335,13 @@ public sealed class HeadlessPhone
 
     sealed class HostElementHandler : IElementHandler
     {
-        public HostElementHandler(IMauiContext context, IElement view)
+        readonly Action<string> _command;
+
+        public HostElementHandler(IMauiContext context, IElement view, Action<string> command)
         {
             MauiContext = context;
             VirtualView = view;
+            _command = command;
         }
 
         public object? PlatformView => null;
@@ -299,7 +351,7 @@ public sealed class HeadlessPhone
         public void SetMauiContext(IMauiContext mauiContext) => MauiContext = mauiContext;
         public void SetVirtualView(IElement view) => VirtualView = view;
         public void UpdateValue(string property) { }
-        public void Invoke(string command, object? args = null) { }
+        public void Invoke(string command, object? args = null) => _command(command);
         public void DisconnectHandler() => VirtualView = null;
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the Plugin.LocalNotification package (not served by the package registry here):
-// only the members LorraLix calls. Without a phone there is no notification shade; the builder
-// keeps the categories the app registers.
+// only the members LorraLix calls. The builder keeps the categories the app registers, and
+// UseLocalNotification registers the notification service.
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Hosting;
 using Plugin.LocalNotification.AndroidOption;
@@ -75,6 +75,7 @@ namespace Plugin.LocalNotification
             var notificationBuilder = new LocalNotificationBuilder();
             configureDelegate?.Invoke(notificationBuilder);
             builder.Services.AddSingleton(notificationBuilder);
+            builder.Services.AddSingleton<INotificationService, NotificationService>();
             return builder;
         }
     }

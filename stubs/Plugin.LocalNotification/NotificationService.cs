@@ -1,6 +1,7 @@
 // Stand-in for the Plugin.LocalNotification package (not served by the package registry here):
-// the notification service members that the Android ForegroundService calls, added for the
-// Android compile stand-in (issue 7). Nothing is shown: there is no phone behind it.
+// the notification service the Android ForegroundService uses. It keeps the notifications shown
+// until they are cancelled; the phone taps an action through OnNotificationActionTapped, which
+// raises NotificationActionTapped as the package does when a user taps Yes or No.
 using Plugin.LocalNotification.AndroidOption;
 using Plugin.LocalNotification.EventArgs;
 
@@ -13,6 +14,41 @@ namespace Plugin.LocalNotification
         bool Cancel(params int[] notificationIdList);
 
         Task<bool> Show(NotificationRequest request);
+
+        Task<IList<NotificationRequest>> GetDeliveredNotificationList();
+
+        void OnNotificationActionTapped(NotificationActionEventArgs e);
+    }
+
+    public class NotificationService : INotificationService
+    {
+        readonly List<NotificationRequest> _delivered = new();
+
+        public event NotificationActionTappedEventHandler? NotificationActionTapped;
+
+        public bool Cancel(params int[] notificationIdList)
+        {
+            lock (_delivered) _delivered.RemoveAll(request => notificationIdList.Contains(request.NotificationId));
+            return true;
+        }
+
+        public Task<bool> Show(NotificationRequest request)
+        {
+            lock (_delivered)
+            {
+                _delivered.RemoveAll(shown => shown.NotificationId == request.NotificationId);
+                _delivered.Add(request);
+            }
+
+            return Task.FromResult(true);
+        }
+
+        public Task<IList<NotificationRequest>> GetDeliveredNotificationList()
+        {
+            lock (_delivered) return Task.FromResult<IList<NotificationRequest>>(_delivered.ToList());
+        }
+
+        public void OnNotificationActionTapped(NotificationActionEventArgs e) => NotificationActionTapped?.Invoke(e);
     }
 
     public class NotificationRequest

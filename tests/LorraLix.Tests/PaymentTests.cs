@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 using LorraLix.Database;
-using LorraLix.Platforms.Android;
+using Com.Telsalio.Mobile.Android.Mtlib;
 using LorraLix.Shared;
 using LorraLix.Shared.DTOs;
 using LorraLix.ViewModels;
@@ -114,27 +114,35 @@ public class PaymentTests
     }
 
     [Fact]
-    public async Task CardWithoutDataAlertsAndStaysOnChargeAndBackKeepsTheAmount()
+    public async Task CardWithoutDataAlertsAndCanPayAgainAtOnceAndBackKeepsTheAmount()
     {
         var app = await StartAtActionAsync(online: false, card: null);
 
         await TakePaymentAsync(app, "INV-2", 5m);
 
-        Assert.Equal("Unable to read card", app.Dialogs.Shown[^1].Message);
+        // The empty ARQC, then the reader's transaction result without a card read.
+        Assert.Equal(new[] { "Unable to read card", "Unable to read credit card. Please try again." }, app.Dialogs.Shown.Select(d => d.Message));
         Assert.IsType<ChargePaymentPage>(app.Page);
+        Assert.True(app.ViewModel<ChargePaymentViewModel>().CmdPayEnabled);
         Assert.Empty(app.Service<IPaymentRepository>().GetAllPaymentRecords());
 
         // Back returns to the amount step with the payment's invoice and amount kept.
         await app.Phone.RunAsync(() => app.ViewModel<ChargePaymentViewModel>().BackCommand.Execute(null));
         Assert.IsType<AddPaymentPage>(app.Page);
         Assert.Equal(("INV-2", 5m), (app.ViewModel<AddPaymentViewModel>().InvoiceNumber, app.ViewModel<AddPaymentViewModel>().Amount));
+
+        MTSCRA.CardFile = ChipCard;
+        await EnterAsync(app, "INV-2", 5m);
+        await app.RunAsync(() => app.ViewModel<ChargePaymentViewModel>().PayCommand.ExecuteAsync(null));
+        Assert.True(await app.Phone.WaitUntilAsync(() => app.Page is PaymentResultPage));
+        Assert.Equal("INV-2", Assert.Single(app.Service<IPaymentRepository>().GetAllPendingPaymentRecords()).InvoiceCode);
     }
 
     /// <summary>Starts the app logged in as user SP with a USB reader set, chip cards on, then opens the action menu.</summary>
     static async Task<RunningApp> StartAtActionAsync(PaymentsApiServer? server = null, bool online = true, bool quickChip = false,
         string? card = "", string profileId = PaymentsApiServer.ProfileId)
     {
-        PaymentCardReader.CardFile = card == "" ? ChipCard : card;
+        MTSCRA.CardFile = card == "" ? ChipCard : card;
         var app = await RunningApp.StartAsync(beforeStart: phone => phone.Connectivity.SetOnline(online));
         var settings = app.Service<ISettingRepository>();
         foreach (var (type, value) in new[]

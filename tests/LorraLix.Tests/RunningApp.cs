@@ -8,21 +8,21 @@ using Microsoft.Extensions.DependencyInjection;
 namespace LorraLix.Tests;
 
 /// <summary>
-/// LorraLix started as a phone starts it: the headless phone host installed, then
-/// MauiProgram.CreateMauiApp() and its window opened. Each test's app keeps its database and files
-/// in a folder of its own.
+/// LorraLix started as a phone starts it: the headless phone host installed, then Android's start
+/// (MainApplication, which calls MauiProgram.CreateMauiApp(), and MainActivity) and its window
+/// opened. Each test's app keeps its database and files in a folder of its own.
 /// </summary>
 public sealed class RunningApp
 {
-    RunningApp(HeadlessPhone phone, MauiApp app, string folder)
+    RunningApp(HeadlessPhone phone, IServiceProvider services, string folder)
     {
         Phone = phone;
-        App = app;
+        Services = services;
         Folder = folder;
     }
 
     public HeadlessPhone Phone { get; }
-    public MauiApp App { get; }
+    public IServiceProvider Services { get; }
     public string Folder { get; }
     public Page? Page => Phone.CurrentPage;
     public Dialogs Dialogs => Phone.Dialogs;
@@ -32,15 +32,14 @@ public sealed class RunningApp
         folder ??= Directory.CreateTempSubdirectory("lorralix-test-").FullName;
         var phone = HeadlessPhone.Install(folder);
         beforeStart?.Invoke(phone);
-        var app = MauiProgram.CreateMauiApp();
-        await phone.OpenAsync(app);
-        return new RunningApp(phone, app, folder);
+        await phone.LaunchAsync(typeof(MainApplication).Assembly);
+        return new RunningApp(phone, IPlatformApplication.Current!.Services, folder);
     }
 
     /// <summary>Starts the app again on the same database and files.</summary>
     public Task<RunningApp> RestartAsync() => StartAsync(Folder);
 
-    public T Service<T>() where T : notnull => App.Services.GetRequiredService<T>();
+    public T Service<T>() where T : notnull => Services.GetRequiredService<T>();
 
     public T ViewModel<T>() => (T)Page!.BindingContext;
 

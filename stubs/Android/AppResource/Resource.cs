@@ -1,6 +1,6 @@
-// Compile stand-in with no Java VM behind it: the app's Resource class, which a real Android build
-// generates from src/Platforms/Android/Resources. Only the ids the app's code names are here; the
-// app compiles this file in its stand-in mode (-p:AndroidStandIn=true) only.
+// Android stand-in: the app's Resource class, which a real Android build generates from
+// src/Platforms/Android/Resources. Only the ids the app's code names are here; the app compiles
+// this file whenever it builds on the Android stand-in (not with the real Android workload).
 namespace LorraLix
 {
     public partial class Resource
