@@ -81,18 +81,6 @@ public class LoginTests
     }
 
     [Fact]
-    public async Task LoginSentFromTheReminderOpensItsRedirectPage()
-    {
-        await using var server = await PaymentsApiServer.StartAsync();
-        var app = await StartAsync(server);
-
-        await app.GoToAsync(Constants.ROUTE_LOGIN, new Dictionary<string, object> { { Constants.PARAMETER_REDIRECT_TO, Constants.ROUTE_PAYMENTS_VIEW } });
-        await SubmitAsync(app, "cashier", "cashier-pass");
-
-        Assert.IsType<ViewPaymentsPage>(app.Page);
-    }
-
-    [Fact]
     public async Task ActionMenuFollowsConnectivityTheCardReaderAndFileLogging()
     {
         await using var server = await PaymentsApiServer.StartAsync();

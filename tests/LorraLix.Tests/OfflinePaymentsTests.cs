@@ -2,6 +2,8 @@ using LorraLix.Database;
 using LorraLix.Shared;
 using LorraLix.Shared.DTOs;
 using LorraLix.ViewModels;
+using Plugin.LocalNotification;
+using Plugin.LocalNotification.EventArgs;
 using static LorraLix.Tests.HistoryAndLogsTests;
 
 namespace LorraLix.Tests;
@@ -9,6 +11,52 @@ namespace LorraLix.Tests;
 /// <summary>View/Sync Offline Payments against the payments API stand-in, from the app's start.</summary>
 public class OfflinePaymentsTests
 {
+    [Fact]
+    public async Task ReminderAfterAStableConnectionAsksToSyncAndYesOpensTheOfflinePayments()
+    {
+        await using var api = await PaymentsApiServer.StartAsync();
+        var app = await RunningApp.StartAsync();
+        await api.UseFromAsync(app);
+        await SaveSettingAsync(app, SettingType.ConnectionStabilityInMinutes, "1");
+        await app.Service<IPaymentRepository>().AddPaymentRecordAsync(Pending("INV-1", 10m));
+        app = await app.RestartAsync();
+        var notifications = app.Service<INotificationService>();
+
+        async Task<NotificationRequest> ShownAsync()
+        {
+            Assert.True(await app.Phone.WaitUntilAsync(() => notifications.GetDeliveredNotificationList().Result.Count == 1, 75000));
+            return notifications.GetDeliveredNotificationList().Result[0];
+        }
+
+        async Task AnswerAsync(int action, NotificationRequest request)
+        {
+            notifications.OnNotificationActionTapped(new NotificationActionEventArgs { ActionId = action, Request = request });
+            Assert.Empty(await notifications.GetDeliveredNotificationList());
+            await app.Phone.WaitForIdleAsync();
+        }
+
+        // No user is logged in: No only closes the reminder; Yes asks for the login, then opens them.
+        var reminder = await ShownAsync();
+        Assert.Equal("Action required for offline payments!", reminder.Title);
+        await AnswerAsync(101, reminder);
+        Assert.IsType<MainPage>(app.Page);
+
+        await AnswerAsync(100, await ShownAsync());
+        Assert.IsType<UserLoginPage>(app.Page);
+        await app.RunAsync(() =>
+        {
+            var login = app.ViewModel<UserLoginViewModel>();
+            login.Username = "cashier";
+            login.Password = "cashier-pass";
+            return login.LoginCommand.ExecuteAsync(null);
+        });
+        Assert.IsType<ViewPaymentsPage>(app.Page);
+
+        await app.GoToAsync(Constants.ROUTE_ACTION);
+        await AnswerAsync(100, await ShownAsync());
+        Assert.IsType<ViewPaymentsPage>(app.Page);
+    }
+
     [Fact]
     public async Task OfflinePaymentsAreListedByDateOpenedAndSynced()
     {

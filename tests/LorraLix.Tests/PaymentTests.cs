@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using LorraLix.Database;
+using LorraLix.interfaces;
 using Com.Telsalio.Mobile.Android.Mtlib;
 using LorraLix.Shared;
 using LorraLix.Shared.DTOs;
@@ -8,8 +9,9 @@ using LorraLix.ViewModels;
 namespace LorraLix.Tests;
 
 /// <summary>
-/// Take a payment from the action menu: add, charge with the card reader stand-in (the card from
-/// cards/chip-card.hex), result; online against the payments API stand-in, or offline.
+/// Take a payment from the action menu: add, charge through the app's PaymentCardReader on the reader
+/// SDK stand-in (the card from cards/chip-card.hex), result; online against the payments API
+/// stand-in, or offline.
 /// </summary>
 public class PaymentTests
 {
@@ -138,9 +140,31 @@ public class PaymentTests
         Assert.Equal("INV-2", Assert.Single(app.Service<IPaymentRepository>().GetAllPendingPaymentRecords()).InvoiceCode);
     }
 
+    [Fact]
+    public async Task BluetoothSwitchedOffDuringAChargeDisconnectsTheReaderAndOnReconnectsIt()
+    {
+        var app = await StartAtActionAsync(online: false, bluetooth: true);
+        await app.RunAsync(() => app.ViewModel<ActionViewModel>().AddPaymentCommand.ExecuteAsync(null));
+        await EnterAsync(app, "INV-BT", 12m);
+        var charge = app.ViewModel<ChargePaymentViewModel>();
+        var reader = app.Service<IPaymentCardReader>();
+        Assert.True(reader.IsConnected());
+
+        await app.Phone.RunAsync(() => app.Phone.Bluetooth.Disable());
+        Assert.False(reader.IsConnected());
+        Assert.Equal("Card reader disconnected", charge.ConnectionStatusText);
+        Assert.Equal("The card reader is disconnected. Please plug back in and confirm payment to continue.", Assert.Single(app.Dialogs.Shown).Message);
+
+        await app.Phone.RunAsync(() => app.Phone.Bluetooth.Enable());
+        Assert.True(reader.IsConnected());
+        Assert.Equal("Connected to card reader", charge.ConnectionStatusText);
+        await app.RunAsync(() => charge.PayCommand.ExecuteAsync(null));
+        Assert.True(await app.Phone.WaitUntilAsync(() => app.Page is PaymentResultPage));
+    }
+
     /// <summary>Starts the app logged in as user SP with a USB reader set, chip cards on, then opens the action menu.</summary>
     static async Task<RunningApp> StartAtActionAsync(PaymentsApiServer? server = null, bool online = true, bool quickChip = false,
-        string? card = "", string profileId = PaymentsApiServer.ProfileId)
+        string? card = "", string profileId = PaymentsApiServer.ProfileId, bool bluetooth = false)
     {
         MTSCRA.CardFile = card == "" ? ChipCard : card;
         var app = await RunningApp.StartAsync(beforeStart: phone => phone.Connectivity.SetOnline(online));
@@ -148,7 +172,8 @@ public class PaymentTests
         foreach (var (type, value) in new[]
                  {
                      (SettingType.UserCode, "SP"), (SettingType.UserSecurityOptionCodes, "21900.001,21900.002,21900.003"),
-                     (SettingType.DeviceName, Constants.TELSALIO_IDYNAMO_6), (SettingType.ConnectionType, "USB"),
+                     (SettingType.DeviceName, bluetooth ? Constants.TELSALIO_TDYNAMO_5 : Constants.TELSALIO_IDYNAMO_6),
+                     (SettingType.ConnectionType, bluetooth ? Constants.CONNECTION_TYPE_TELSALIO_TDYNAMO_5 : Constants.CONNECTION_TYPE_TELSALIO_IDYNAMO_6),
                      (SettingType.ChipCard, "True"), (SettingType.QuickChip, quickChip.ToString()),
                  })
         {
