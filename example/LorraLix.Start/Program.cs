@@ -9,3 +9,5 @@ string dataFolder = args.Length > 0 ? args[0] : Path.Combine(Environment.Current
 HeadlessPhone phone = HeadlessPhone.Install(dataFolder);
 await phone.LaunchAsync(typeof(MainApplication).Assembly);
 Console.WriteLine(HeadlessPhone.Describe(phone.CurrentPage));
+// The app's own threads (the file logger's writer) end with the process, as when a phone is switched off.
+Environment.Exit(0);
