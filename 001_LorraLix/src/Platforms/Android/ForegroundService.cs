@@ -63,6 +63,10 @@ public class ForegroundService : Service
         _timer?.Dispose();
 
         Connectivity.ConnectivityChanged -= ConnectivityChanged;
+        if (_notificationService != null)
+        {
+            _notificationService.NotificationActionTapped -= NotificationActionTapped;
+        }
 
         // SdkInt up to Android 12L uses the bool overload; newer versions take
         // StopForegroundFlags.Remove.
