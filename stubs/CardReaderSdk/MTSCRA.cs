@@ -11,7 +11,8 @@
 //   transaction approved (tag 8A "00") or declined; with quick chip the transaction ends right after
 //   the ARQC; a card that gives no data gets an empty ARQC and the transaction ends declined.
 //   The transaction result is a byte (1 approved, 0 not), a 2-byte length and the batch data TLV
-//   (8A, and the cryptogram information 9F27: 40 approved, 00 declined, 80 online pending).
+//   (8A, the cryptogram information 9F27: 40 approved, 00 declined, 80 online pending, and the CVM
+//   results 9F34 of the cardholder verification done on the card read, when the card file has them).
 // - Cancelling an open transaction reports transaction status 07 (cancelled).
 using System.Text;
 using Android.Bluetooth;
@@ -44,6 +45,7 @@ namespace Com.Telsalio.Mobile.Android.Mtlib
         static readonly byte[] MacEncryptionTypeTag = { 0xDF, 0xDF, 0x55 };
         static readonly byte[] ResponseCodeTag = { 0x8A };
         static readonly byte[] CryptogramInformationTag = { 0x9F, 0x27 };
+        static readonly byte[] CvmResultsTag = { 0x9F, 0x34 };
         static readonly byte[] Approved = Encoding.ASCII.GetBytes("00");
         static readonly byte[] DeviceSerialNumber = Encoding.ASCII.GetBytes("SI000001");
 
@@ -55,6 +57,7 @@ namespace Com.Telsalio.Mobile.Android.Mtlib
         bool _transactionOpen;
         bool _quickChip;
         byte[]? _pendingKsn;
+        byte[]? _cvmResults;
         int _transactionCounter;
 
         /// <summary>
@@ -195,6 +198,7 @@ namespace Com.Telsalio.Mobile.Android.Mtlib
         void ReadCard()
         {
             byte[] card = File.Exists(CardFile) ? Convert.FromHexString(string.Concat(File.ReadAllText(CardFile).Where(char.IsAsciiHexDigit))) : Array.Empty<byte>();
+            _cvmResults = ParseTlv(card).GetValueOrDefault(Convert.ToHexString(CvmResultsTag));
             if (card.Length == 0)
             {
                 Post(MessageArqcReceived, Array.Empty<byte>());
@@ -222,7 +226,7 @@ namespace Com.Telsalio.Mobile.Android.Mtlib
         void EndTransaction(byte[]? responseCode, byte cryptogramInformation)
         {
             _transactionOpen = false;
-            byte[] batch = [.. responseCode == null ? [] : Tlv(ResponseCodeTag, responseCode), .. Tlv(CryptogramInformationTag, [cryptogramInformation])];
+            byte[] batch = [.. responseCode == null ? [] : Tlv(ResponseCodeTag, responseCode), .. Tlv(CryptogramInformationTag, [cryptogramInformation]), .. _cvmResults == null ? [] : Tlv(CvmResultsTag, _cvmResults)];
             byte[] result = [cryptogramInformation == 0x40 ? (byte)1 : (byte)0, .. WithLength(batch)];
             Post(MessageTransactionResult, result);
         }

@@ -500,8 +500,8 @@ namespace LorraLix.Platforms.Android
                     PaymentReaderEvents?.Display("(Parsed Batch Data)", false);
                     List<Dictionary<string, string>> lTLVList = TLVParser.ParseEMVData(lBatchData, false, "");
                     DisplayParsedTLV(lTLVList);
-                    byte[] lCVM = TLVParser.GetByteArrayFromHexString(TLVParser.GetTagValue(lTLVList, "9F27"));
-                    isSignRequired = lCVM != null && lCVM.Length > 0 && (lCVM[0] & 0x40) != 0;
+                    byte[] lCVM = TLVParser.GetByteArrayFromHexString(TLVParser.GetTagValue(lTLVList, "9F34"));
+                    isSignRequired = lCVM != null && lCVM.Length > 0 && ((lCVM[0] & 0x3F) == 0x1E || (lCVM[0] & 0x3F) == 0x03 || (lCVM[0] & 0x3F) == 0x05);
                     signatureMessage = isSignRequired ? (isTransactionApproved ? "( Signature Required )" : "( No Signature Required )") : signatureMessage;
                     if (_debugLogEnabled)
                     {
