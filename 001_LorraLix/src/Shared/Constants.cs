@@ -12,7 +12,7 @@ namespace LorraLix.Shared
         /// </summary>
         public const string SORT_ORDER_ASCENDING = "⇑";
         public const string SORT_ORDER_DESCENDING = "⇓";
-        public const string REGEX_IP = @"[0-9]{3}.[0-9]{1,3}.[0-9]{1,3}.[0-9]{1,3}";
+        public const string REGEX_IP = @"[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}";
         public const string PAYMENT_DATABASE_NAME = "LorraLixSQLite.db3";
         public const string CONFIGURATION_SECTION_API = "apiSettings";
         /// <summary>
