@@ -556,8 +556,8 @@ namespace LorraLix.Shared
 
         public static bool IsValidIP(string ip)
         {
-            // The dot is unescaped, so it matches any character, and the pattern is not anchored.
-            Regex regex = new Regex(@"[0-9]{3}.[0-9]{1,3}.[0-9]{1,3}.[0-9]{1,3}");
+            // The pattern is not anchored.
+            Regex regex = new Regex(@"[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}");
 
             return regex.IsMatch(ip);
         }
