@@ -320,6 +320,7 @@ namespace LorraLix.ViewModels
                 }
                 // The watchdog timer starts before the transaction. It only cancels if the wait
                 // popup is still showing when it fires.
+                _timer.Stop();
                 _timer.Start();
                 _fileLogger.Write("ChargePaymentPage -> CmdPay_Clicked : TelsaLio device connected");
                 _fileLogger.Write("ChargePaymentPage -> CmdPay_Clicked : Starting Transaction.");
@@ -489,9 +490,7 @@ namespace LorraLix.ViewModels
             {
                 if (_connectionType == ConnectionType.USB)
                 {
-                    var task = Pay(); // auto-resume of transaction bandaid solution
-                    if (!task.IsCompleted)
-                        task.RunSynchronously();
+                    MainThread.BeginInvokeOnMainThread(async () => await Pay()); // auto-resume of transaction bandaid solution
                 }
             }
         }
@@ -684,7 +683,7 @@ namespace LorraLix.ViewModels
             if (_pleaseWaitPopupShowing)
             {
                 _timer.Stop();
-                CancelTransaction(true);
+                MainThread.BeginInvokeOnMainThread(() => CancelTransaction(true));
             }
         }
 
