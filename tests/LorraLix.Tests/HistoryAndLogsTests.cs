@@ -57,6 +57,12 @@ public class HistoryAndLogsTests
         await TapHeaderAsync(app, "Invoice Code");
         Assert.Equal(new[] { "INV-3", "INV-2", "INV-1" }, Invoices(app));
         Assert.Equal(new[] { "", "", "⇓" }, Arrows(app));
+
+        // A pull to refresh reloads, sorted by the same column, ascending.
+        var refresh = app.Page!.FindByName<RefreshView>("rfvReloadData");
+        await Run(app, () => refresh.IsRefreshing = true);
+        Assert.True(await app.Phone.WaitUntilAsync(() => !refresh.IsRefreshing));
+        Assert.Equal(new[] { "INV-1", "INV-2", "INV-3" }, Invoices(app));
     }
 
     [Fact]

@@ -239,9 +239,10 @@ namespace LorraLix.ViewModels
             if (SortedList != null)
             {
                 PaymentModels.Clear();
-                // OrderBy is deferred; the sorted sequence is only evaluated here, when the new
-                // collection is built.
-                PaymentModels = new ObservableCollection<PaymentModel>(SortedList);
+                // OrderBy is deferred; the sorted sequence is only evaluated here, when it is
+                // copied into the backing list that the new collection is built from.
+                _paymentModelList = SortedList.ToList();
+                PaymentModels = new ObservableCollection<PaymentModel>(_paymentModelList);
             }
         }
         #endregion
