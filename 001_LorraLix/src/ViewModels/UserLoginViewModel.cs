@@ -133,14 +133,16 @@ public partial class UserLoginViewModel : ObservableObject
                     await _alertService.ShowAlertAsync("Error", "Invalid username and/or password", "OK");
                 }
             }
-            // IsBusy is only cleared on the normal path; if an exception is caught below it stays
-            // true until Appearing or Disappearing resets it.
+            // IsBusy is cleared here on the normal path and in the catch below when an exception
+            // is raised.
             IsBusy = false;
         }
         catch (Exception ex)
         {
             _fileLogger.Write("Error in Login");
             _fileLogger.Write(ex.Message);
+            IsBusy = false;
+            await _alertService.ShowAlertAsync("Error", "Login failed. Please try again.", "OK");
         }
     }
 
