@@ -117,7 +117,7 @@ namespace LorraLix.ViewModels
                     }
 
                     _fileLogger.Write("ViewPaymentsViewModel: Redirecting to Action Page");
-                    await Shell.Current.GoToAsync("/home/action");
+                    await MainThread.InvokeOnMainThreadAsync(() => Shell.Current.GoToAsync("/home/action"));
                 });
             }
             else
