@@ -32,7 +32,7 @@ public partial class ProcessedPaymentHistoryPage : ContentPage, IQueryAttributab
         // The rows alternate between the two row builders below, as on the other listing pages.
         var rowSelector = (AlternatingRowDataTemplateSelector)Resources["AlternatingRowSelector"];
         rowSelector.OddTemplate = new DataTemplate(LoadDataTemplate);
-        rowSelector.EvenTemplate = new DataTemplate(new bq { root = this }.LoadDataTemplate);
+        rowSelector.EvenTemplate = new DataTemplate(new EvenRowBuilder { page = this }.LoadDataTemplate);
     }
 
     public void ApplyQueryAttributes(IDictionary<string, object> query)
@@ -226,10 +226,10 @@ public partial class ProcessedPaymentHistoryPage : ContentPage, IQueryAttributab
 			return null;
 		}
 
-		private sealed partial class bq
+		private sealed partial class EvenRowBuilder
 		{
 			/// <summary>The page whose handlers and resources the rows use; set before the builder runs.</summary>
-			internal ProcessedPaymentHistoryPage root;
+			internal ProcessedPaymentHistoryPage page;
 
 			/// <summary>
 			/// Builds one history row; called once per item, so every binding path resolves against
@@ -329,9 +329,9 @@ public partial class ProcessedPaymentHistoryPage : ContentPage, IQueryAttributab
 				var deleteButton = new ImageButton();
 				deleteButton.Source = ImageSource.FromFile("delete_icon_red.svg");
 				deleteButton.HorizontalOptions = LayoutOptions.EndAndExpand;
-				// The handler lives on the page, so each row's button reaches it through root;
-				// root must be set before this method runs.
-				deleteButton.Clicked += root.DeleteButton_Clicked;
+				// The handler lives on the page, so each row's button reaches it through page;
+				// page must be set before this method runs.
+				deleteButton.Clicked += page.DeleteButton_Clicked;
 				deleteButton.Padding = new Thickness(4, 6, 4, 6);
 				deleteLayout.Children.Add(deleteButton);
 				grid.Children.Add(deleteLayout);
@@ -345,7 +345,7 @@ public partial class ProcessedPaymentHistoryPage : ContentPage, IQueryAttributab
 			/// </summary>
 			private object LookupResource(string key)
 			{
-				if (root != null && root.Resources.TryGetValue(key, out var value))
+				if (page != null && page.Resources.TryGetValue(key, out var value))
 				{
 					return value;
 				}
