@@ -22,7 +22,7 @@ namespace LorraLix.Platforms.Android
             if (data != null && data.Length >= 2)
             {
                 int dLength = data.Length;
-                byte[] dada = data;
+                byte[] payload = data;
 
                 //Determine if the first to bytes is a length
                 if (hasSizeHeader)
@@ -34,17 +34,17 @@ namespace LorraLix.Platforms.Android
                     {
                         dLength = data.Length - 2;
                     }
-                    dada = new byte[dLength];
-                    Array.Copy(data, 2, dada, 0, dLength); // shift by 2
+                    payload = new byte[dLength];
+                    Array.Copy(data, 2, payload, 0, dLength); // shift by 2
                 }
 
-                if (dada != null)
+                if (payload != null)
                 {
                     byte TAG_index_byte = (byte)0xC0;
                     byte TAG_class_context = (byte)0x20;
 
                     byte mskTAG_MoreBytes = (byte)0x80;
-                    byte mskTAG_Tag = (byte)0x7F;
+                    byte mskLength = (byte)0x7F;
 
                     int uTAG_len = 0;
 
@@ -54,9 +54,9 @@ namespace LorraLix.Platforms.Android
                     bool TAG_Part = true; // TAG portion of data flag
 
                     //Walk thru the data byte array
-                    for (int i = 0; i < dada.Length;)
+                    for (int i = 0; i < payload.Length;)
                     {
-                        byte thisByte = dada[i];
+                        byte thisByte = payload[i];
 
                         if (TAG_Part)
                         {
@@ -66,10 +66,10 @@ namespace LorraLix.Platforms.Android
                             // In this parser every tag byte with bit 0x80 set pulls in another
                             // byte, the first byte included. For example, 9F 02 is read as tag
                             // "9F02". A tag is capped at the 50-byte buffer.
-                            while (readingTAG && i < dada.Length && dx < TAG_byte.Length)
+                            while (readingTAG && i < payload.Length && dx < TAG_byte.Length)
                             {
 
-                                thisByte = dada[i++];
+                                thisByte = payload[i++];
                                 TAG_byte[dx] = thisByte;
                                 dx += 1;
 
@@ -95,17 +95,17 @@ namespace LorraLix.Platforms.Android
                             {
 
                                 // extended length
-                                int len = (int)(thisByte & mskTAG_Tag);
+                                int len = (int)(thisByte & mskLength);
                                 i++;
 
                                 // length is over the next x number of octets
                                 for (int x = 0; x < len; x++)
                                 {
-                                    if (i >= dada.Length)
+                                    if (i >= payload.Length)
                                     {
                                         break;
                                     }
-                                    thisByte = dada[i];
+                                    thisByte = payload[i];
                                     i++;
                                     // Only the low byte of the running total is kept before each
                                     // shift, so the length never exceeds 0xFFFF.
@@ -116,7 +116,7 @@ namespace LorraLix.Platforms.Android
                             else
                             {
                                 // single byte length
-                                uTAG_len = (int)(thisByte & mskTAG_Tag);
+                                uTAG_len = (int)(thisByte & mskLength);
                                 i++;
                             }
                             // TAG len is uTAG_len
@@ -150,9 +150,9 @@ namespace LorraLix.Platforms.Android
                                     int toIndex = i + uTAG_len;
                                     // A value that runs past the end is cut at the end. If nothing
                                     // remains, the value is stored as "".
-                                    if (toIndex > dada.Length)
+                                    if (toIndex > payload.Length)
                                     {
-                                        toIndex = dada.Length;
+                                        toIndex = payload.Length;
                                     }
                                     byte[] TAG_VALUE = null;
 
@@ -160,7 +160,7 @@ namespace LorraLix.Platforms.Android
                                     if (n > 0)
                                     {
                                         TAG_VALUE = new byte[n];
-                                        Array.Copy(dada, i, TAG_VALUE, 0, n);
+                                        Array.Copy(payload, i, TAG_VALUE, 0, n);
 
                                     }
 
@@ -200,7 +200,7 @@ namespace LorraLix.Platforms.Android
             // is returned, not a copy.
             if (data != null && data.Length >= 2)
             {
-                byte[] dada = data;
+                byte[] payload = data;
 
                 if (hasSizeHeader)
                 {
@@ -210,16 +210,16 @@ namespace LorraLix.Platforms.Android
                     {
                         dLength = data.Length - 2;
                     }
-                    dada = new byte[dLength];
-                    Array.Copy(data, 2, dada, 0, dLength); // shift by 2
+                    payload = new byte[dLength];
+                    Array.Copy(data, 2, payload, 0, dLength); // shift by 2
                 }
-                return dada;
+                return payload;
             }
             return Array.Empty<byte>();
         }
 
         //! Parse EMV Tag Length Value data
-        //! \param record the raw TLV data from a bluetooth card reader
+        //! \param data the raw TLV data from a bluetooth card reader
         /*
            Title:         MMGR
            Document Name: 21. MMGRTLVparsing.pdf
@@ -237,7 +237,7 @@ namespace LorraLix.Platforms.Android
             if (data != null && data.Length >= 2)
             {
                 int dLength = data.Length;
-                byte[] dada = data;
+                byte[] payload = data;
 
                 //Determine if the first to bytes is a length
                 if (hasSizeHeader)
@@ -247,11 +247,11 @@ namespace LorraLix.Platforms.Android
                     {
                         dLength = data.Length - 2;
                     }
-                    dada = new byte[dLength];
-                    Array.Copy(data, 2, dada, 0, dLength); // shift by 2
+                    payload = new byte[dLength];
+                    Array.Copy(data, 2, payload, 0, dLength); // shift by 2
                 }
 
-                if (dada != null)
+                if (payload != null)
                 {
                     byte mskCont = (byte)0x20;      // data object is a container inside the tag value
 
@@ -260,7 +260,7 @@ namespace LorraLix.Platforms.Android
                     // second tag byte mask, return 2 lowest order bytes and ignore if highest order byt	e 0x80 is present
                     byte mskTAG_MoreBytes = (byte)0x80;     // mask to read if there is another tag byte  
 
-                    byte mskTAG_Data = (byte)0x7F;      // mask to read to get tag number
+                    byte mskLength = (byte)0x7F;      // mask to read the length, or the count of bytes that hold it
 
                     int uTAG_len = 0;
 
@@ -268,9 +268,9 @@ namespace LorraLix.Platforms.Android
                     byte[] TAG = null;
 
                     bool TAG_Part = true; // TAG portion of data flag Walk thru the data byte array
-                    for (int i = 0; i < dada.Length; )
+                    for (int i = 0; i < payload.Length; )
                     {
-                        byte thisByte = dada[i];
+                        byte thisByte = payload[i];
 
                         if (TAG_Part)
                         {
@@ -278,10 +278,10 @@ namespace LorraLix.Platforms.Android
                             int dx = 0;
                             bool readingTAG = true;
 
-                            while (readingTAG && i < dada.Length && dx < TAG_byte.Length)
+                            while (readingTAG && i < payload.Length && dx < TAG_byte.Length)
                             {
 
-                                thisByte = dada[i];
+                                thisByte = payload[i];
                                 i++;
                                 TAG_byte[dx] = thisByte;
 
@@ -312,18 +312,18 @@ namespace LorraLix.Platforms.Android
                             if ((thisByte & mskTAG_MoreBytes) == mskTAG_MoreBytes)
                             {
                                 // extended length
-                                int len = (thisByte & mskTAG_Data);
+                                int len = (thisByte & mskLength);
                                 i++;
 
                                 // length is over the next x number of octets
                                 for (int x = 0; x < len; x++)
                                 {
-                                    if (i >= dada.Length)
+                                    if (i >= payload.Length)
                                     {
                                         break;
                                     }
 
-                                    thisByte = dada[i];
+                                    thisByte = payload[i];
                                     i++;
                                     uTAG_len = (int)(((uTAG_len & 0xff) << 8) + (thisByte & 0xff));
                                 }
@@ -331,7 +331,7 @@ namespace LorraLix.Platforms.Android
                             else
                             {
                                 // single byte length
-                                uTAG_len = (thisByte & mskTAG_Data);
+                                uTAG_len = (thisByte & mskLength);
                                 i++;
                             }
                             // TAG len is uTAG_len
@@ -354,9 +354,9 @@ namespace LorraLix.Platforms.Android
                                     int toIndex = i + uTAG_len;
                                     // Values are truncated at the end of the data. The "len" entry
                                     // keeps the declared length.
-                                    if (toIndex > dada.Length)
+                                    if (toIndex > payload.Length)
                                     {
-                                        toIndex = dada.Length;
+                                        toIndex = payload.Length;
                                     }
 
                                     byte[] TAG_VALUE = null;
@@ -365,7 +365,7 @@ namespace LorraLix.Platforms.Android
                                     if (n > 0)
                                     {
                                         TAG_VALUE = new byte[n];
-                                        Array.Copy(dada, i, TAG_VALUE, 0, n);
+                                        Array.Copy(payload, i, TAG_VALUE, 0, n);
                                     }
 
                                     Dictionary<string, string> FillMap = new Dictionary<string, string>();
@@ -396,17 +396,17 @@ namespace LorraLix.Platforms.Android
         }
 
         //! Get value with a tag
-        public static String GetTagValue(List<Dictionary<string, string>> FillMaps, string tagString)
+        public static String GetTagValue(List<Dictionary<string, string>> tlvEntries, string tagString)
         {
             // Returns "" when no entry matches. When several match, the last one wins.
             string result = "";
-            foreach (Dictionary<string, string> el in FillMaps)
+            foreach (Dictionary<string, string> entry in tlvEntries)
             {
                 // The comparison ignores case, but tagString must carry the same pad as the parse.
                 // With pad " ", tag 9F02 is stored as "9F 02 ".
-                if (string.Compare(el["tag"], tagString, true) == 0)
+                if (string.Compare(entry["tag"], tagString, true) == 0)
                 {
-                    result = el["value"];
+                    result = entry["value"];
                 }
             }
             return result;
@@ -427,16 +427,16 @@ namespace LorraLix.Platforms.Android
         }
 
         /// <summary>
-        /// Length is an exclusive end index, not a count. Each byte becomes the char with the same
+        /// end is an exclusive end index, not a count. Each byte becomes the char with the same
         /// code.
         /// </summary>
-        public static string GetTextString(byte[] data, int start, int Length)
+        public static string GetTextString(byte[] data, int start, int end)
         {
             string result = "";
             if (data != null && data.Length > 0)
             {
                 StringBuilder tmpstr = new StringBuilder(data.Length + 1);
-                for (int i = start; i < Length; i++)
+                for (int i = start; i < end; i++)
                 {
                     // An index past the array end lands here and appends "<?>" instead of
                     // throwing.
