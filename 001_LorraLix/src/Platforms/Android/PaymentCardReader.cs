@@ -228,9 +228,9 @@ namespace LorraLix.Platforms.Android
             if (_scanner != null)
             {
                 sbyte timeout = 30;
-                sbyte optType = 0;
-                sbyte encryptType = 1;
-                result = _scanner.RequestSwipeCard(timeout, optType, encryptType);
+                sbyte messageId = 0;
+                sbyte beepCount = 1;
+                result = _scanner.RequestSwipeCard(timeout, messageId, beepCount);
             }
             return result;
         }
@@ -642,26 +642,26 @@ namespace LorraLix.Platforms.Android
                     _fileLogger.Write("[Starting Transaction]");
                 }
                 sbyte timeout = (sbyte)LorraLixApplication.Settings.TransactionTimeLimit.IntValue;
-                sbyte chipSwipeType = 0;
+                sbyte cardType = 0;
                 if (_swipeEnabled)
                 {
-                    chipSwipeType |= TransactionOptionSwipe;
+                    cardType |= TransactionOptionSwipe;
                 }
                 if (_chipEnabled)
                 {
-                    chipSwipeType |= TransactionOptionChip;
+                    cardType |= TransactionOptionChip;
                 }
                 if (_tapEnabled)
                 {
-                    chipSwipeType |= TransactionOptionNfc;
+                    cardType |= TransactionOptionNfc;
                 }
-                sbyte quickChipType = (sbyte)(_quickChipEnabled ? (1 << 7) : 0);
-                byte[] amounts = new byte[] { 0x00, 0, 0, 0, 0x01, 0 };
-                sbyte tranType = 0x00;
-                byte[] otherAmounts = new byte[6];
-                byte[] tags = new byte[] { 0x08, 0x40 };
-                sbyte tcc = 2;
-                result = _scanner.StartTransaction(timeout, chipSwipeType, quickChipType, amounts, tranType, otherAmounts, tags, tcc);
+                sbyte option = (sbyte)(_quickChipEnabled ? (1 << 7) : 0);
+                byte[] amount = new byte[] { 0x00, 0, 0, 0, 0x01, 0 };
+                sbyte transactionType = 0x00;
+                byte[] cashBack = new byte[6];
+                byte[] currencyCode = new byte[] { 0x08, 0x40 };
+                sbyte reportingOption = 2;
+                result = _scanner.StartTransaction(timeout, cardType, option, amount, transactionType, cashBack, currencyCode, reportingOption);
 
                 PaymentReaderEvents?.OnTransactionStart();
 
