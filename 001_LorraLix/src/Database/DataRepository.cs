@@ -124,16 +124,16 @@ public class DataRepository : IPaymentRepository, ISettingRepository
         _fileLogger.Write($"Cleaning up old payment records");
         _fileLogger.Write($"Number of Days: {numberOfDays}");
         
-        int messageTime = -1 * (int)numberOfDays; // in days, negative means past
+        int dayOffset = -1 * numberOfDays; // in days, negative means past
         
         // With numberOfDays 7 on the 10th, the cutoff is the 3rd: records from the 2nd or earlier
         // go, and the 3rd stays. With 0, anything processed before today goes.
-        DateTime dateToCompare = DateTime.Now.AddDays(messageTime);
+        DateTime dateToCompare = DateTime.Now.AddDays(dayOffset);
         
         // Every record is loaded into memory and filtered here, not in SQL.
         var records = await database.Table<PaymentRecord>().ToListAsync();
         _fileLogger.Write($"Old payment record count: {records.Count}");
-        var tmpClean = 0;
+        var deletedCount = 0;
         for (int i = 0; i < records.Count; i++)
         {
             if (records[i].IsProcessed)
@@ -143,22 +143,20 @@ public class DataRepository : IPaymentRepository, ISettingRepository
                 {
                     if (dateToCompare.Date > records[i].CreatedOn.Value.Date)
                     {
-                        var sbOut =
+                        var logMessage =
                             $"Deleting Record\n\rId:{records[i].Id}\n\rProcessed:{records[i].ProcessedOn}\n\rCreatedOn:{records[i].CreatedOn}";
                     
-                        _fileLogger.Write(sbOut);
+                        _fileLogger.Write(logMessage);
                         
-                        int tmp = tmpClean;                        
-                        var deleteRecord = await database.DeleteAsync(records[i]);
-                        tmpClean = (tmp + deleteRecord);
+                        deletedCount += await database.DeleteAsync(records[i]);
                     }
                 }
             }
         }
 
-        _fileLogger.Write($"Number of old payment record cleared: {tmpClean}");
+        _fileLogger.Write($"Number of old payment record cleared: {deletedCount}");
 
-        return tmpClean;
+        return deletedCount;
     }
 
     public async Task<int> DeletePaymentHistoryRecordAsync(int paymentRecordId)

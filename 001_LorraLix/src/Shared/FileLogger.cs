@@ -170,11 +170,11 @@ namespace LorraLix.Shared
             if (Directory.Exists(_logDirectoryPath))
             {
                 string[] files = Directory.GetFiles(_logDirectoryPath);
-                int rootLenth = _logDirectoryPath.Length;
+                int rootLength = _logDirectoryPath.Length;
                 int dateLength = FILE_DATE_FORMAT.Length;
                 foreach (string file in files)
                 {
-                    logFiles.Add(file.Substring(rootLenth + 1, dateLength));
+                    logFiles.Add(file.Substring(rootLength + 1, dateLength));
                 }
             }
             return logFiles;

@@ -414,9 +414,9 @@ namespace LorraLix.Shared
                 return invoiceCode;
             }
 
-            var firstThree = invoiceCode.AsSpan(start: 0, length: 4);
+            var firstFour = invoiceCode.AsSpan(start: 0, length: 4);
             var lastFive = invoiceCode.AsSpan(start: invoiceCode.Length - 5, length: 5);
-            return $"{firstThree}...{lastFive}";
+            return $"{firstFour}...{lastFive}";
         }
 
         /// <summary>

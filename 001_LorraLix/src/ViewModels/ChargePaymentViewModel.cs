@@ -43,7 +43,7 @@ namespace LorraLix.ViewModels
         private string _lastMessageFromDevice = string.Empty;
         private readonly System.Timers.Timer _timer;
         private volatile bool _stopCardReaderConnectionChecker = false;
-        private volatile bool _isShown = false;
+        private volatile bool _disconnectAlertShown = false;
         private volatile bool _isMovingOutOfScreen = false;
 
         private Task? cardReaderConnectionChecker;
@@ -824,13 +824,13 @@ namespace LorraLix.ViewModels
                     TogglePleaseWaitPopup(false);
                     this.IsBusy = false;
                     this.CmdPayEnabled = !this.IsBusy;
-                    // _isShown keeps the disconnect alert to one showing until the reader connects
+                    // _disconnectAlertShown keeps the disconnect alert to one showing until the reader connects
                     // again.
-                    if (!_isShown && !_isMovingOutOfScreen)
+                    if (!_disconnectAlertShown && !_isMovingOutOfScreen)
                     {
                         MainThread.BeginInvokeOnMainThread(async () =>
                         {
-                            _isShown = true;
+                            _disconnectAlertShown = true;
                             await _alertService.ShowAlertAsync("Error", "The card reader is disconnected. Please plug back in and confirm payment to continue.", "OK");
                         });
                         if (_connectionType == ConnectionType.USB)
@@ -845,7 +845,7 @@ namespace LorraLix.ViewModels
                     this.BindiTextColor = Colors.Green;
                     // The reader clock is set again on each connect.
                     _paymentCardReader?.SetDateTime();
-                    _isShown = false;
+                    _disconnectAlertShown = false;
                     break;
 
                 case BluetoothState.TurningOn:

@@ -9,7 +9,7 @@ namespace LorraLix.ViewModels
     public partial class EditPaymentViewModel : ObservableObject
     {
         private readonly IPaymentRepository _paymentRepository;
-        private readonly IAlertService _alterService;
+        private readonly IAlertService _alertService;
         private readonly IFileLogger _fileLogger;
         [ObservableProperty]
         private decimal _amount;
@@ -29,7 +29,7 @@ namespace LorraLix.ViewModels
         public EditPaymentViewModel(IPaymentRepository paymentRepository, IAlertService alertService, IFileLogger fileLogger)
         {
             _paymentRepository = paymentRepository;
-            _alterService = alertService;
+            _alertService = alertService;
             _fileLogger = fileLogger;
         }
 
@@ -92,12 +92,12 @@ namespace LorraLix.ViewModels
                 {
                     _fileLogger.Write("EditPaymentViewModel: Failed to update PaymentRecord");
 
-                    await _alterService.ShowAlertAsync("Error", "Unable to save details\n\rPlease try again.", "OK");
+                    await _alertService.ShowAlertAsync("Error", "Unable to save details\n\rPlease try again.", "OK");
                 }
             }
             else
             {
-                await _alterService.ShowAlertAsync("Error", "Unable to save payment record changes.", "OK");
+                await _alertService.ShowAlertAsync("Error", "Unable to save payment record changes.", "OK");
             }
         }
 
@@ -122,21 +122,21 @@ namespace LorraLix.ViewModels
             if (string.IsNullOrEmpty(InvoiceCode))
             {
                 _fileLogger.Write("EditPaymentViewModel: InvoiceCode is invalid");
-                await _alterService.ShowAlertAsync("Error", "Invalid invoice code", "OK");
+                await _alertService.ShowAlertAsync("Error", "Invalid invoice code", "OK");
                 return false;
             }
 
             if (Amount <= 0)
             {
                 _fileLogger.Write("EditPaymentViewModel: Amount is invalid");
-                await _alterService.ShowAlertAsync("Error", "Invalid amount", "OK");
+                await _alertService.ShowAlertAsync("Error", "Invalid amount", "OK");
                 return false;
             }
 
             if (string.IsNullOrEmpty(Email))
             {
                 _fileLogger.Write("EditPaymentViewModel: Email is invalid");
-                await _alterService.ShowAlertAsync("Error", "Invalid email", "OK");
+                await _alertService.ShowAlertAsync("Error", "Invalid email", "OK");
                 return false;
             }
 

@@ -29,7 +29,7 @@ namespace LorraLix.ViewModels
         {
             // Login is first enabled from settings alone. The connectivity check that follows can
             // then disable it.
-            LoginEnabled = IsValidBaseUrl();
+            LoginEnabled = HasBaseUrlAndProfileId();
 
             // The current state is applied before subscribing, because the event only fires when
             // connectivity changes.
@@ -119,7 +119,7 @@ namespace LorraLix.ViewModels
             // Otherwise LoginEnabled is left as it was.
             if (hasInternetConnection)
             {
-                if (IsValidBaseUrl())
+                if (HasBaseUrlAndProfileId())
                 {
                     LoginEnabled = true;
                 }
@@ -174,7 +174,7 @@ namespace LorraLix.ViewModels
         /// <summary>
         /// Both values must be present; values that are only whitespace count as unset.
         /// </summary>
-        private bool IsValidBaseUrl()
+        private bool HasBaseUrlAndProfileId()
         {
             return !string.IsNullOrEmpty(LorraLixApplication.Settings?.BaseUrl?.Value?.Trim()) &&
                                 !string.IsNullOrEmpty(LorraLixApplication.Settings?.ProfileId?.Value?.Trim());

@@ -80,14 +80,14 @@ namespace LorraLix.ViewModels
         }
 
         [RelayCommand]
-        void ColumnSort(string? sender = "Date")
+        void ColumnSort(string? columnName = "Date")
         {
-            if (!string.IsNullOrEmpty(sender))
+            if (!string.IsNullOrEmpty(columnName))
             {
                 IsBusy = true;
-                _fileLogger.Write("ProcessedPaymentHistoryViewModel: ColumnSort:->" + sender);
+                _fileLogger.Write("ProcessedPaymentHistoryViewModel: ColumnSort:->" + columnName);
                 // Passing true records this column so later reloads sort by it too.
-                SortData(sender, true);
+                SortData(columnName, true);
                 IsBusy = false;
             }
         }
@@ -205,7 +205,7 @@ namespace LorraLix.ViewModels
             _fileLogger.Write($"ProcessedPaymentHistoryViewModel: SortData({columnName}, {setSortColumn})");
             if (setSortColumn)
                 _sorting.SortColumn = columnName;
-            IOrderedEnumerable<PaymentModel>? SortedList = null;
+            IOrderedEnumerable<PaymentModel>? sortedModels = null;
 
             // Clears every indicator first so only the active column shows a sort marker.
             DateSortOrder = AmountSortOrder = InvoiceCodeSortOrder = string.Empty;
@@ -214,34 +214,34 @@ namespace LorraLix.ViewModels
             {
                 case "Date":
                     DateSortOrder = _sorting.SortOrderString;
-                    SortedList = _sorting.Order == SortOrder.Ascending
+                    sortedModels = _sorting.Order == SortOrder.Ascending
                         ? _paymentModelList.OrderBy(x => x.ProcessedOn)
                         : _paymentModelList.OrderByDescending(x => x.ProcessedOn);
                     _fileLogger.Write($"ProcessedPaymentHistoryViewModel: Sorted by Date");
                     break;
                 case "Amount $":
                     AmountSortOrder = _sorting.SortOrderString;
-                    SortedList = _sorting.Order == SortOrder.Ascending
+                    sortedModels = _sorting.Order == SortOrder.Ascending
                         ? _paymentModelList.OrderBy(x => x.Amount)
                         : _paymentModelList.OrderByDescending(x => x.Amount);
                     _fileLogger.Write($"ProcessedPaymentHistoryViewModel: Sorted by Amount");
                     break;
                 case "Invoice Code":
                     InvoiceCodeSortOrder = _sorting.SortOrderString;
-                    SortedList = _sorting.Order == SortOrder.Ascending
+                    sortedModels = _sorting.Order == SortOrder.Ascending
                         ? _paymentModelList.OrderBy(x => x.InvoiceCode)
                         : _paymentModelList.OrderByDescending(x => x.InvoiceCode);
                     _fileLogger.Write($"ProcessedPaymentHistoryViewModel: Sorted by Invoice Code");
                     break;
             }
-            // SortedList stays null for an unknown column name, and PaymentModels is then left
+            // sortedModels stays null for an unknown column name, and PaymentModels is then left
             // untouched.
-            if (SortedList != null)
+            if (sortedModels != null)
             {
                 PaymentModels.Clear();
                 // OrderBy is deferred; the sorted sequence is only evaluated here, when it is
                 // copied into the backing list that the new collection is built from.
-                _paymentModelList = SortedList.ToList();
+                _paymentModelList = sortedModels.ToList();
                 PaymentModels = new ObservableCollection<PaymentModel>(_paymentModelList);
             }
         }

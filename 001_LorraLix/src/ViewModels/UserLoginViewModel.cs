@@ -120,7 +120,7 @@ public partial class UserLoginViewModel : ObservableObject
                         _fileLogger.Write("SettingsViewModel: Failed to save user code in database");
                         await _alertService.ShowAlertAsync("Error", "Failed to save user code in database", "OK");
                     }
-                    await IsNewAppVersionAvailable(appUserWrapper);
+                    await OfferNewAppVersion(appUserWrapper);
                     // Settings are reloaded after the user code and permissions are rewritten, so
                     // the cached application settings reflect the new user before the redirected
                     // page opens.
@@ -152,21 +152,21 @@ public partial class UserLoginViewModel : ObservableObject
         LoginText = LoginEnabled ? "Login" : "Login (Internet connection required)";
     }
 
-    private async Task IsNewAppVersionAvailable(LoginResponseWrapper loginResponseWrapper)
+    private async Task OfferNewAppVersion(LoginResponseWrapper loginResponseWrapper)
     {
         if (!string.IsNullOrEmpty(loginResponseWrapper.MobilePay?.ApkVersion))
         {
-            string[] phoneAppVersionArray = loginResponseWrapper.MobilePay.ApkVersion.Split('.');
+            string[] offeredVersionParts = loginResponseWrapper.MobilePay.ApkVersion.Split('.');
             Version currentAppVersion = AppInfo.Current.Version;
             // Fewer than three dot-separated parts skips the check without logging; non-numeric
             // parts make int.Parse throw, which is logged below.
-            if (phoneAppVersionArray.Length >= 3)
+            if (offeredVersionParts.Length >= 3)
             {
                 try
                 {
-                    int majorVersion = int.Parse(phoneAppVersionArray[0]);
-                    int minorVersion = int.Parse(phoneAppVersionArray[1]);
-                    int buildVersion = int.Parse(phoneAppVersionArray[2]);
+                    int majorVersion = int.Parse(offeredVersionParts[0]);
+                    int minorVersion = int.Parse(offeredVersionParts[1]);
+                    int buildVersion = int.Parse(offeredVersionParts[2]);
                     // Compares the server version with the installed one field by field: "2.4.10"
                     // against installed 2.4.9 updates on build, "2.5.0" against 2.4.9 updates on
                     // minor, "2.3.99" does not.

@@ -170,10 +170,10 @@ namespace LorraLix.ViewModels
                 for (int i = 0; i < paymentRecordGroups.Length; i++)
                 {
                     var paymentRecordGroup = paymentRecordGroups[i];
-                    var prs = paymentRecordGroup.ToArray();
-                    for (int j = 0; j < prs.Length; j++)
+                    var groupRecords = paymentRecordGroup.ToArray();
+                    for (int j = 0; j < groupRecords.Length; j++)
                     {
-                        var paymentRecord = prs[j];
+                        var paymentRecord = groupRecords[j];
                         if (cancelSyncAll)
                         {
                             _fileLogger.Write("ViewPaymentsViewModel: Sync button disabled");
@@ -275,15 +275,15 @@ namespace LorraLix.ViewModels
         }
 
         [RelayCommand]
-        private async Task SelectionChanged(object[] sender)
+        private async Task SelectionChanged(object[] args)
         {
             _fileLogger.Write("ViewPaymentsViewModel: SelectionChanged()");
             // Expects the collection view first and the selected item second; clearing the
             // selection lets the same item be tapped again later.
-            if (sender[1] is PaymentRecord paymentRecord)
+            if (args[1] is PaymentRecord paymentRecord)
             {
                 IsBusy = true;
-                ((CollectionView)sender[0]).SelectedItem = null;
+                ((CollectionView)args[0]).SelectedItem = null;
                 _fileLogger.Write($"ViewPaymentsViewModel: Redirecting to Edit Payment Page with PaymentRecord: {paymentRecord}");
                 await Shell.Current.GoToAsync("/home/action/payments/edit", new Dictionary<string, object> { { "paymentRecord", paymentRecord } });
             }
