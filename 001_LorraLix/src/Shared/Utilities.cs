@@ -360,7 +360,7 @@ namespace LorraLix.Shared
                 TransactionId = string.IsNullOrEmpty(paymentRecord.TransactionId) ? 
                     GetPaymentRef(string.Empty, DateTime.UtcNow) : paymentRecord.TransactionId,
                 InvoiceCode = paymentRecord.InvoiceCode,
-                TerminalType = TerminalType.AndriodTelsaLio,
+                TerminalType = TerminalType.AndroidTelsaLio,
                 DeviceName = paymentRecord.DeviceName,
                 UserCode = paymentRecord.UserCode,
                 ProcessedByUserCode = LorraLixApplication.Settings.UserCode.Value

@@ -2,7 +2,7 @@ using Android.App;
 using Android.Bluetooth;
 using Android.Content;
 using CommunityToolkit.Mvvm.Messaging;
-using Message = LorraLix.interfaces.BluetoothStateMessage;
+using LorraLix.interfaces;
 
 namespace LorraLix.Platforms.Android;
 
@@ -21,19 +21,19 @@ public class BluetoothStateReceiver : BroadcastReceiver
             switch (intent.GetIntExtra(BluetoothAdapter.ExtraState, int.MinValue))
             {
                 case (int)State.TurningOff:
-                    WeakReferenceMessenger.Default.Send<Message>(new Message(interfaces.BluetoothState.TurningOff));
+                    WeakReferenceMessenger.Default.Send<BluetoothStateMessage>(new BluetoothStateMessage(interfaces.BluetoothState.TurningOff));
                     break;
 
                 case (int)State.On:
-                    WeakReferenceMessenger.Default.Send<Message>(new Message(interfaces.BluetoothState.On));
+                    WeakReferenceMessenger.Default.Send<BluetoothStateMessage>(new BluetoothStateMessage(interfaces.BluetoothState.On));
                     break;
 
                 case (int)State.TurningOn:
-                    WeakReferenceMessenger.Default.Send<Message>(new Message(interfaces.BluetoothState.TurningOn));
+                    WeakReferenceMessenger.Default.Send<BluetoothStateMessage>(new BluetoothStateMessage(interfaces.BluetoothState.TurningOn));
                     break;
 
                 case (int)State.Off:
-                    WeakReferenceMessenger.Default.Send(new Message(interfaces.BluetoothState.Off));
+                    WeakReferenceMessenger.Default.Send(new BluetoothStateMessage(interfaces.BluetoothState.Off));
                     break;
 
                 // Any state other than the four mapped ones is ignored and subscribers hear

@@ -2,5 +2,5 @@ namespace LorraLix.Shared.DTOs.Requests;
 
 public enum TerminalType
 {
-    AndriodTelsaLio
+    AndroidTelsaLio
 }
