@@ -99,8 +99,7 @@ namespace LorraLix
         /// </summary>
         public static bool ReloadSettings(ISettingRepository settingRepo)
         {
-            bool returnVal = LoadSettings(settingRepo);
-            return returnVal;
+            return LoadSettings(settingRepo);
         }
 
         private static bool LoadSettings(ISettingRepository settingRepo)

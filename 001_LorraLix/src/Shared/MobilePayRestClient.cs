@@ -113,10 +113,9 @@ namespace LorraLix.Shared
 
         private string GetBaseUrl()
         {
-            string url = !string.IsNullOrEmpty(LorraLixApplication.Settings?.BaseUrl?.Value?.Trim()) ?
+            return !string.IsNullOrEmpty(LorraLixApplication.Settings?.BaseUrl?.Value?.Trim()) ?
                 LorraLixApplication.Settings?.BaseUrl?.Value.Trim() ?? string.Empty :
                 _appSettings?.CTPBaseUrl?.Trim() ?? string.Empty;
-            return url;
         }
     }
 }

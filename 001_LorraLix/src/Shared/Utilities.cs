@@ -53,8 +53,7 @@ namespace LorraLix.Shared
         public static Stream FetchApplicationSettingsAsStream()
         {
             var assembly = System.Reflection.Assembly.GetExecutingAssembly();
-            var stream = assembly.GetManifestResourceStream("LorraLix.AppSettings.json");
-            return stream;
+            return assembly.GetManifestResourceStream("LorraLix.AppSettings.json");
         }
 
         #endregion
@@ -83,8 +82,7 @@ namespace LorraLix.Shared
                             // dot-separated octets.
                             if (address.Address.AddressFamily == AddressFamily.InterNetwork)
                             {
-                                string ip = address.Address.ToString();
-                                return ip;
+                                return address.Address.ToString();
                             }
                         }
                     }

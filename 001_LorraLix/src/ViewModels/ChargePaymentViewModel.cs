@@ -511,8 +511,7 @@ namespace LorraLix.ViewModels
                 else if (HasInternetConnection)
                 {
                     _wasInARQC = true;
-                    var paymentResult = await SubmitPayment(strData);
-                    TransactionResponse = paymentResult ?? new PaymentResponse();
+                    TransactionResponse = await SubmitPayment(strData) ?? new PaymentResponse();
                     _fileLogger.Write("ChargePaymentPage -> OnARQCReceived() : Transaction Result created");
                 }
                 else
@@ -525,8 +524,7 @@ namespace LorraLix.ViewModels
                     TransactionResponse.IsSuccessful = false;
                     TransactionResponse.ResponseCode = -1000;
                     UpdatePaymentRecord(strData);
-                    var message = await LorraLix.Shared.Utilities.SavePaymentRecord(PaymentRecord, TransactionResponse, _paymentRepository);
-                    _lastMessageFromDevice = message;
+                    _lastMessageFromDevice = await LorraLix.Shared.Utilities.SavePaymentRecord(PaymentRecord, TransactionResponse, _paymentRepository);
                     LorraLixApplication.LoadPendingPaymentCount(_paymentRepository);
                 }
 
@@ -623,8 +621,7 @@ namespace LorraLix.ViewModels
             string request = JsonSerializer.Serialize(apiRequest);
             PaymentResponse paymentResponse = await _mobilePayApiManager.SubmitPayment(request);
 
-            var message = await LorraLix.Shared.Utilities.SavePaymentRecord(PaymentRecord, paymentResponse, _paymentRepository);
-            _lastMessageFromDevice = message;
+            _lastMessageFromDevice = await LorraLix.Shared.Utilities.SavePaymentRecord(PaymentRecord, paymentResponse, _paymentRepository);
 
             return paymentResponse;
         }

@@ -78,8 +78,7 @@ public partial class UserLoginViewModel : ObservableObject
     [RelayCommand]
     private async Task Cancel()
     {
-        IFileLogger fileLogger = _fileLogger;
-        fileLogger.EnableFileLogging(LorraLixApplication.Settings?.EnableFileLogging?.BoolValue ?? false);
+        _fileLogger.EnableFileLogging(LorraLixApplication.Settings?.EnableFileLogging?.BoolValue ?? false);
         _fileLogger.Write("SettingsViewModel: Redirecting to Home Page");
         await Shell.Current.GoToAsync("/home");
     }
@@ -88,8 +87,7 @@ public partial class UserLoginViewModel : ObservableObject
     private async Task LoginAsync()
     {
 
-        IFileLogger fileLogger = _fileLogger;
-        fileLogger.EnableFileLogging(LorraLixApplication.Settings?.EnableFileLogging?.BoolValue ?? false);
+        _fileLogger.EnableFileLogging(LorraLixApplication.Settings?.EnableFileLogging?.BoolValue ?? false);
 
         // Checked before reading the profile setting, so no database or backend work happens
         // offline.
@@ -228,8 +226,7 @@ public partial class UserLoginViewModel : ObservableObject
     }
     private async Task<bool> IsValidInput(string username, string password, string profileId)
     {
-        IFileLogger fileLogger = _fileLogger;
-        fileLogger.EnableFileLogging(LorraLixApplication.Settings?.EnableFileLogging?.BoolValue ?? false);
+        _fileLogger.EnableFileLogging(LorraLixApplication.Settings?.EnableFileLogging?.BoolValue ?? false);
 
         // The stored profile id must be present before credentials are checked; blank or
         // whitespace counts as missing.
@@ -264,8 +261,7 @@ public partial class UserLoginViewModel : ObservableObject
 
     private async Task<SettingItem?> GetProfileIdSetting()
     {
-        IFileLogger fileLogger = _fileLogger;
-        fileLogger.EnableFileLogging(LorraLixApplication.Settings?.EnableFileLogging?.BoolValue ?? false);
+        _fileLogger.EnableFileLogging(LorraLixApplication.Settings?.EnableFileLogging?.BoolValue ?? false);
         // Stays null when the repository throws, which IsValidInput then reports as a missing
         // profile id.
         SettingItem? profileIdSetting = null;

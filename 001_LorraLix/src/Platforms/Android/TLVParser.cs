@@ -29,7 +29,7 @@ namespace LorraLix.Platforms.Android
                 {
                     // The header is a big-endian length. If it claims more bytes than follow, it
                     // is clamped. For example, 00 05 AA BB CC gives 5, clamped to 3.
-                    dLength = (int)(((data[0] & 0xFF) << 8) + (data[1] & 0xFF));
+                    dLength = ((data[0] & 0xFF) << 8) + (data[1] & 0xFF);
                     if (dLength > data.Length - 2)
                     {
                         dLength = data.Length - 2;
@@ -95,7 +95,7 @@ namespace LorraLix.Platforms.Android
                             {
 
                                 // extended length
-                                int len = (int)(thisByte & mskLength);
+                                int len = thisByte & mskLength;
                                 i++;
 
                                 // length is over the next x number of octets
@@ -109,14 +109,14 @@ namespace LorraLix.Platforms.Android
                                     i++;
                                     // Only the low byte of the running total is kept before each
                                     // shift, so the length never exceeds 0xFFFF.
-                                    uTAG_len = (int)((uTAG_len & 0xff) << 8) + (int)(thisByte & 0xff);
+                                    uTAG_len = ((uTAG_len & 0xff) << 8) + (thisByte & 0xff);
 
                                 }
                             }
                             else
                             {
                                 // single byte length
-                                uTAG_len = (int)(thisByte & mskLength);
+                                uTAG_len = thisByte & mskLength;
                                 i++;
                             }
                             // TAG len is uTAG_len
@@ -205,7 +205,7 @@ namespace LorraLix.Platforms.Android
                 if (hasSizeHeader)
                 {
                     // Same big-endian header and clamping as ParseTLVData.
-                    int dLength = (int)(((data[0] & 0xFF) << 8) + (data[1] & 0xFF));
+                    int dLength = ((data[0] & 0xFF) << 8) + (data[1] & 0xFF);
                     if (dLength > data.Length - 2)
                     {
                         dLength = data.Length - 2;
@@ -242,7 +242,7 @@ namespace LorraLix.Platforms.Android
                 //Determine if the first to bytes is a length
                 if (hasSizeHeader)
                 {
-                    dLength = (int)(((data[0] & 0xFF) << 8) + (data[1] & 0xFF));
+                    dLength = ((data[0] & 0xFF) << 8) + (data[1] & 0xFF);
                     if (dLength > data.Length - 2)
                     {
                         dLength = data.Length - 2;
@@ -325,7 +325,7 @@ namespace LorraLix.Platforms.Android
 
                                     thisByte = payload[i];
                                     i++;
-                                    uTAG_len = (int)(((uTAG_len & 0xff) << 8) + (thisByte & 0xff));
+                                    uTAG_len = ((uTAG_len & 0xff) << 8) + (thisByte & 0xff);
                                 }
                             }
                             else
