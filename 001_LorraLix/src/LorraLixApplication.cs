@@ -126,7 +126,7 @@ namespace LorraLix
             {
                 // The loaded settings give the days to keep; without them fourteen days are kept
                 // unless the repository supplies another value.
-                int daysToKeepPaymentsInDatabase = Settings?.KeepPaymentHistoryForXDays?.IntValue ?? 14;
+                int daysToKeepPaymentsInDatabase = Settings?.KeepPaymentHistoryForXDays?.IntValue ?? Constants.KEEP_PAYMENT_HISTORY_FOR_DAYS_DEFAULT;
                 try
                 {
                     //We've already loaded in the settings and the Settings.KeepPaymentHistoryForXDays should

@@ -39,7 +39,7 @@ public static class MauiProgram
             {
                 ActionList = new HashSet<NotificationAction>(new List<NotificationAction>()
                 {
-                    new NotificationAction(100)
+                    new NotificationAction(Constants.YES_ACTION_ID)
                     {
                         // Android opens the app for "Yes" but not for "No". On iOS, both actions
                         // require authentication and "Yes" is shown as destructive.
@@ -47,7 +47,7 @@ public static class MauiProgram
                         Android = { LaunchAppWhenTapped = true, IconName = { ResourceName = "yes" } },
                         iOS = { Action = Plugin.LocalNotification.iOSOption.iOSActionType.AuthenticationRequired | Plugin.LocalNotification.iOSOption.iOSActionType.Destructive },
                     },
-                    new NotificationAction(101)
+                    new NotificationAction(Constants.NO_ACTION_ID)
                     {
                         Title = "No",
                         Android = { LaunchAppWhenTapped = false, IconName = { ResourceName = "no" } },

@@ -441,7 +441,7 @@ namespace LorraLix.Shared
 
             // -1 marks a lost connection, where the outcome is unknown. This message takes
             // precedence over any text sent by the server.
-            if (paymentResponse.ResponseCode == -1)
+            if (paymentResponse.ResponseCode == Constants.ERROR_CONNECTION_FAILURE_CODE)
             {
                 return "Unable to determine if payment was successfully processed, due to disruption in network connectivity. When you have a stable internet connection, please try to re-sync the payment again from Offline Payments.";
             }
@@ -471,13 +471,13 @@ namespace LorraLix.Shared
             paymentRecord.Attempts = paymentRecord.Attempts + 1;
             // -1 is excluded explicitly, because IsPaymentProcessed alone would count it as
             // processed (it is above -1000).
-            paymentRecord.IsProcessed = paymentResponse?.ResponseCode != -1 && IsPaymentProcessed
+            paymentRecord.IsProcessed = paymentResponse?.ResponseCode != Constants.ERROR_CONNECTION_FAILURE_CODE && IsPaymentProcessed
                                         (paymentResponse);
             paymentRecord.ProcessedOn = DateTime.UtcNow;
             paymentRecord.ResponseMessage = GetPaymentResponseMessage(paymentResponse);
             paymentRecord.ResponseCode = paymentResponse?.ResponseCode.ToString();
 
-            var receiptMessage = paymentResponse?.ResponseCode == -1 ? "NOT PROCESSED" : (paymentResponse?.IsSuccessful == true ? "APPROVED" : "REJECTED");
+            var receiptMessage = paymentResponse?.ResponseCode == Constants.ERROR_CONNECTION_FAILURE_CODE ? "NOT PROCESSED" : (paymentResponse?.IsSuccessful == true ? "APPROVED" : "REJECTED");
 
             // The record is added even when the response is null, so every attempt is stored in
             // the history.
@@ -528,7 +528,7 @@ namespace LorraLix.Shared
             {
                 // Retryable codes are -1 (connectivity) and -1999..-1000, matching the range
                 // IsPaymentProcessed treats as not processed.
-                bool shouldRetry = transactionResponse.ResponseCode == -1 || 
+                bool shouldRetry = transactionResponse.ResponseCode == Constants.ERROR_CONNECTION_FAILURE_CODE || 
                                     (transactionResponse.ResponseCode <= -1000 &&
                                             transactionResponse.ResponseCode >= -1999);
 

@@ -656,7 +656,7 @@ namespace LorraLix.ViewModels
         {
 
             // Response code -1 never counts as processed, whatever IsPaymentProcessed reports.
-            PaymentRecord.IsProcessed = TransactionResponse?.ResponseCode != -1 && Utilities.IsPaymentProcessed(TransactionResponse) ? true : false;
+            PaymentRecord.IsProcessed = TransactionResponse?.ResponseCode != Constants.ERROR_CONNECTION_FAILURE_CODE && Utilities.IsPaymentProcessed(TransactionResponse) ? true : false;
             if (PaymentRecord.IsProcessed)
                 PaymentRecord.ProcessedOn = DateTime.UtcNow;
             await Utilities.UpdateOrDeletePaymentRecord(PaymentRecord, TransactionResponse, _paymentRepository);

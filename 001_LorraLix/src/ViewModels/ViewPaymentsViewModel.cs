@@ -353,7 +353,7 @@ namespace LorraLix.ViewModels
                     paymentRecord.Attempts += 1;
                     // A response code of -1 never counts as processed, whatever the other response
                     // fields say.
-                    paymentRecord.IsProcessed = paymentResponse?.ResponseCode != -1 && Utilities.IsPaymentProcessed(paymentResponse);
+                    paymentRecord.IsProcessed = paymentResponse?.ResponseCode != Constants.ERROR_CONNECTION_FAILURE_CODE && Utilities.IsPaymentProcessed(paymentResponse);
                     paymentRecord.ResponseMessage = Utilities.GetPaymentResponseMessage(paymentResponse);
                     paymentRecord.ResponseCode = paymentResponse?.ResponseCode.ToString();
                     if (paymentRecord.IsProcessed)

@@ -4,6 +4,7 @@ using Android.OS;
 using AndroidX.Core.App;
 using LorraLix.Database;
 using LorraLix.interfaces;
+using LorraLix.Shared;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Networking;
@@ -93,7 +94,7 @@ public class ForegroundService : Service
         switch (e.ActionId)
         {
             // Action ids 100 and 101 identify the Yes and No buttons of the reminder notification.
-            case 100: //Yes - User wants to upload offline payments now. Navigate to Offline payments page
+            case Constants.YES_ACTION_ID: //Yes - User wants to upload offline payments now. Navigate to Offline payments page
                 _fileLogger.Write("ConnectivityViewModel: User selected to Sync Offline payments; redirecting to Offline payments page.");
                 _notificationService?.Cancel(e.Request.NotificationId);
                 Task.Run(() =>
@@ -118,7 +119,7 @@ public class ForegroundService : Service
                     });
                 });
                 break;
-             case 101: //No - User entered 'no' for the prompt.
+             case Constants.NO_ACTION_ID: //No - User entered 'no' for the prompt.
                 _notificationService?.Cancel(e.Request.NotificationId);
                 _fileLogger.Write("ConnectivityViewModel: User selected Not to Sync Offline payments. Resetting stable connection duration");
                 break;
@@ -179,7 +180,7 @@ public class ForegroundService : Service
             _timer.Dispose();
         }
         _timer = new System.Timers.Timer();
-        _timer.Interval = _requiredStableTime * 60000;
+        _timer.Interval = _requiredStableTime * Constants.MILLI_SECOND_MULTIPLIER;
         _timer.Elapsed += new ElapsedEventHandler(CheckInternetStability);
         _timer?.Start();
 
@@ -204,7 +205,7 @@ public class ForegroundService : Service
 
         // The Timer is not one-shot, so setting Interval here only changes the spacing of later
         // ticks.
-        _timer.Interval = _requiredStableTime * 60000;
+        _timer.Interval = _requiredStableTime * Constants.MILLI_SECOND_MULTIPLIER;
     }
 
     private void CheckAndSendNotificationForPendingPayments()
