@@ -89,7 +89,7 @@ namespace Plugin.LocalNotification.AndroidOption
         {
         }
 
-        // Called by the Android ForegroundService (issue 7).
+        // Called by the app's Android ForegroundService.
         public AndroidIcon(string resourceName)
         {
             ResourceName = resourceName;

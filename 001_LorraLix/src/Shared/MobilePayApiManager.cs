@@ -85,7 +85,7 @@ namespace LorraLix.Shared
                     if (response != null)
                     {
                         response.IsSuccess = response.IsSuccessful;
-                        response.Content = responseMessage.Content; // [CP-65125]: Capturing response message contents for further information
+                        response.Content = responseMessage.Content; // Capturing response message contents for further information
                     }
                     return response;
                 }
