@@ -201,8 +201,8 @@ public partial class ProcessedPaymentHistoryPage : ContentPage, IQueryAttributab
 				Padding = new Thickness(4, 6, 4, 6)
 			};
 			deleteButton.Clicked += DeleteButton_Clicked;
-			// "." binds the whole PaymentModel, so DeleteButton_Clicked can read the row it
-			// belongs to from CommandParameter.
+			// "." binds the whole PaymentModel as CommandParameter; DeleteButton_Clicked reads the
+			// row from the button's BindingContext.
 			deleteButton.SetBinding(ImageButton.CommandParameterProperty, ".");
 			deleteLayout.Children.Add(deleteButton);
 			itemGrid.Children.Add(deleteLayout);

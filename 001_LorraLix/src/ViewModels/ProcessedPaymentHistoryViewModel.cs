@@ -66,8 +66,8 @@ namespace LorraLix.ViewModels
         #region Commands
 
         /// <summary>
-        /// Wipes all stored payment records after confirmation, then reloads so the list and delete
-        /// button reflect the empty store.
+        /// Deletes all processed payment records after confirmation, then reloads so the list and delete
+        /// button reflect the empty history.
         /// </summary>
         [RelayCommand]
         async Task ClearPaymentHistoryRecords()
