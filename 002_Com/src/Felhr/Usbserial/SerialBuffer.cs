@@ -285,7 +285,7 @@ namespace Com.Felhr.Usbserial {
 		static void n_PutWriteBuffer_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_data)
 		{
 			var __this = Java.Lang.Object.GetObject<SerialBuffer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The Java array is copied into managed memory. Line 250 copies it back so that
+			// The Java array is copied into managed memory. The CopyArray below copies it back so that
 			// changes made by an override reach the Java caller.
 			var data = (byte[]) JNIEnv.GetArray (native_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			__this.PutWriteBuffer (data);

@@ -123,7 +123,7 @@ namespace Com.Felhr.Usbserial {
 		static void n_OnReceivedData_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_new_data)
 		{
 			var __this = Java.Lang.Object.GetObject<SerialInputStream> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// Managed copy of the received bytes. Line 402 copies any changes made by the override
+			// Managed copy of the received bytes. The CopyArray below copies any changes made by the override
 			// back to the Java array.
 			var new_data = (byte[]) JNIEnv.GetArray (native_new_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			__this.OnReceivedData (new_data);

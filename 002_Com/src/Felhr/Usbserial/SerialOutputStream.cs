@@ -67,7 +67,7 @@ namespace Com.Felhr.Usbserial {
 
 			try {
 				JniArgumentValue* args = stackalloc JniArgumentValue [1];
-				// device is passed to Java as a raw handle. Line 510 keeps it reachable until the
+				// device is passed to Java as a raw handle. The finally block keeps it reachable until the
 				// constructor returns.
 				args [0] = new JniArgumentValue (device == null ? IntPtr.Zero : ((Java.Lang.Object) device).Handle);
 				var reference = _members.InstanceMethods.StartCreateInstance ("(Lcom/felhr/usbserial/UsbSerialInterface;)V", GetType (), args);

@@ -409,14 +409,14 @@ namespace Com.Telsalio.Mobile.Android.Mtlib {
 				return;
 
 			try {
-				JniObjectReference o;
+				JniObjectReference __r;
 			
 				// Passing the runtime type lets a managed subclass create its own Java peer class
 				// instead of this one.
-				o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				__r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 				// The handle has to be set before FinishCreateInstance so that Java code the
 				// constructor calls back into can find this managed object.
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}

@@ -81,10 +81,10 @@ namespace Com.Telsalio.Mobile.Android.Mtlib {
 				return;
 
 			try {
-				JniObjectReference o;
+				JniObjectReference __r;
 			
-				o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				__r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}

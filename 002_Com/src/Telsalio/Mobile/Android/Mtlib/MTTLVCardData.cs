@@ -70,11 +70,11 @@ namespace Com.Telsalio.Mobile.Android.Mtlib {
 				// GetType() is passed instead of this class's own type so that a managed subclass
 				// gets a Java peer of its own type. Without it, overrides of the virtual members
 				// would never be reached from Java.
-				var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The local reference from the creation call is handed to this object with
 				// TransferLocalRef, so this wrapper owns it from here on. It must be set before
 				// FinishCreateInstance, which needs a live handle.
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				// This runs the Java no-argument constructor on the instance allocated above. The
 				// "()V" signature must match the Register attribute on this constructor.
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
