@@ -1,9 +1,9 @@
 // Android stand-in with no Java VM behind it: the android.* members that the generated binding in
-// 002_Com and the app's Platforms/Android and Shared/ServiceHelper.cs call. The members the app's own
+// Com and the app's Platforms/Android and Shared/ServiceHelper.cs call. The members the app's own
 // code reaches run as Android runs them, on the phone's state in AndroidSystem (services started and
 // stopped, broadcasts to the receivers the app declares, handlers delivering on the thread that made
 // them, the Bluetooth adapter and USB devices the phone has); enum and constant values are Android's
-// own. Members that only 002_Com or paths no job takes reach throw NotSupportedException.
+// own. Members that only Com or paths no job takes reach throw NotSupportedException.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;

@@ -1,5 +1,5 @@
 // Android stand-in with no Java VM behind it: the Android.Runtime (JNI) members that the
-// generated binding in 002_Com calls. Nothing here reaches Java; calls throw NotSupportedException.
+// generated binding in Com calls. Nothing here reaches Java; calls throw NotSupportedException.
 using System;
 using System.Collections.Generic;
 using Java.Interop;

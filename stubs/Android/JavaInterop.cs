@@ -1,5 +1,5 @@
 // Android stand-in with no Java VM behind it: the Java.Interop members that the generated
-// binding in 002_Com calls. Nothing here reaches Java; every call throws NotSupportedException.
+// binding in Com calls. Nothing here reaches Java; every call throws NotSupportedException.
 using System;
 
 namespace Java.Interop

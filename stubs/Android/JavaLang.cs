@@ -1,7 +1,7 @@
 // Android stand-in with no Java VM behind it: the java.* / javax.* peer types that the generated
-// binding in 002_Com and the app's Platforms/Android derive from or pass around. What the app's own
+// binding in Com and the app's Platforms/Android derive from or pass around. What the app's own
 // code does with them runs (a value handed over as a Java object, an enum's ordinal); the JNI members
-// that only 002_Com calls throw NotSupportedException.
+// that only Com calls throw NotSupportedException.
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -1,5 +1,5 @@
 // Android stand-in with no Java VM behind it: the one exception its members throw where only
-// 002_Com's JNI calls, or a path no job takes, would reach Java or Android.
+// Com's JNI calls, or a path no job takes, would reach Java or Android.
 internal static class StandIn
 {
     internal static System.NotSupportedException NoJavaVm() =>
