@@ -37,8 +37,8 @@ namespace Java.Lang
         public static T? GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => throw StandIn.NoJavaVm();
         public static T? GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => throw StandIn.NoJavaVm();
 
-        public static implicit operator Object(string value) => new((object)value);
-        public static implicit operator Object(byte[] value) => new((object)value);
+        public static implicit operator Object(string value) => new(value);
+        public static implicit operator Object(byte[] value) => new(value);
         public static explicit operator string?(Object? value) => (string?)value?._value;
         public static explicit operator byte[]?(Object? value) => (byte[]?)value?._value;
     }

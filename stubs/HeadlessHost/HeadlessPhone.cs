@@ -256,11 +256,11 @@ public sealed class HeadlessPhone
         }
 
         var lines = new List<string> { $"[{page.GetType().Name}] {page.Title}" };
-        Walk(page as Element, lines, visible: true);
+        Walk(page, lines);
         return string.Join(Environment.NewLine, lines);
     }
 
-    static void Walk(Element? element, List<string> lines, bool visible)
+    static void Walk(Element? element, List<string> lines)
     {
         if (element is VisualElement visual && !visual.IsVisible)
         {
@@ -292,7 +292,7 @@ public sealed class HeadlessPhone
         {
             foreach (Element child in controller.LogicalChildren)
             {
-                Walk(child, lines, visible);
+                Walk(child, lines);
             }
         }
     }
